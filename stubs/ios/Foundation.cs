@@ -100,7 +100,7 @@ namespace Foundation
 
 		byte[] Bytes => (byte[])NativeObjects.ValueOf (Handle);
 
-		public nuint Length => (nuint)Bytes.Length;
+		public nint Length => Bytes.Length;
 
 		public byte this [nint idx] => Bytes [idx];
 	}

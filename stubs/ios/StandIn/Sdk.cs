@@ -41,7 +41,7 @@ namespace StandIn
 		public void SendData (byte[] data)
 		{
 			var userInfo = new NSDictionary (new NSObject[] { new NSString (NotificationKey) }, new NSObject[] { NSData.FromArray (data) });
-			NSNotificationCenter.DefaultCenter.PostNotificationName ("DataEvent", new NSNumber (Id), userInfo);
+			NSNotificationCenter.DefaultCenter.PostNotificationName ("DataEvent", new NSNumber ((long)Id), userInfo);
 		}
 	}
 

@@ -365,12 +365,11 @@ namespace Plugin.BravoRia
         /// <param name="pid">Pid.</param>
         public Task<int> deleteCustomDevice(int deviceType, string vid, string pid)
         {
-            MPosDebug.WriteLine ("PrinterImplementation addCustomDevices : deviceType = " + deviceType.ToString () 
+            MPosDebug.WriteLine ("PrinterImplementation deleteCustomDevice : deviceType = " + deviceType.ToString () 
                                  + "vid" + vid + "pid" + pid);
 
-            // Calls AddCustomDevice with the same arguments as addCustomDevice, and the log above
-            // names addCustomDevices.
-            int ret = (int)config.AddCustomDevice ((iOS.MposDeviceType)deviceType, vid, pid);
+            // Removes the vid and pid that addCustomDevice added for this device type.
+            int ret = (int)config.DeleteCustomDevice ((iOS.MposDeviceType)deviceType, vid, pid);
             return Task.Run (() => 
                              {
                     return ret;

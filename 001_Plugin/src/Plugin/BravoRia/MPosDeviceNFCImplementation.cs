@@ -185,7 +185,7 @@ namespace Plugin.BravoRia
                 NSNotificationCenter.DefaultCenter.RemoveObserver(DataEventObserver);
             }
 
-            int result = (int)nfc.CloseService(closeTimeout);
+            int result = (int)nfc.CloseService((nint)closeTimeout);
             MPosDebug.WriteLine("PrinterImplementation closeService : result = " + result.ToString());
 
             return Task.Run(() =>

@@ -182,7 +182,7 @@ namespace Plugin.BravoRia
                 NSNotificationCenter.DefaultCenter.RemoveObserver(DataEventObserver);
             }
 
-            int result = (int)rfid.CloseService(closeTimeout);
+            int result = (int)rfid.CloseService((nint)closeTimeout);
             MPosDebug.WriteLine("PrinterImplementation closeService : result = " + result.ToString());
 
             return Task.Run(() =>

@@ -5,6 +5,7 @@ using System.Text;
 using System.Threading.Tasks;
 using Plugin.BravoRia;
 using Plugin.BravoRia.Abstractions;
+using Plugin.BravoRia.iOS;
 using StandIn;
 
 static class Program
@@ -25,5 +26,20 @@ static class Program
 		await msr.closeService ();
 		await scanner.closeService ();
 		Console.WriteLine ("closed; card reader open: " + msr.isOpen ());
+
+		PrintReceipt ();
+	}
+
+	// The iOS binding's receipt printer, used directly.
+	static void PrintReceipt ()
+	{
+		var printer = new MPosControllerPrinter ();
+		Console.WriteLine ("open receipt printer on device 3: " + printer.OpenService (3, 10));
+		printer.PrintText ("Thank you", new MPOS_FONT_ATTRIBUTES { FontWidth = 2, FontHeight = 2, Bold = 1, Alignment = 1 });
+		printer.Print1DBarcode ("4006381333931", 67, 3, 100, 1, 2);
+		printer.CutPaper (1);
+		printer.CloseService (0);
+		foreach (var call in Sdk.Device (3).Calls)
+			Console.WriteLine ("printer received: " + call);
 	}
 }

@@ -1,0 +1,46 @@
+using System;
+using System.ComponentModel;
+using CoreFoundation;
+using Foundation;
+using ObjCRuntime;
+using UIKit;
+
+namespace Plugin.BravoRia.iOS
+{
+	// @interface MPosControllerDotPrinter : MPosControllerPrinter
+	[Register ("MPosControllerDotPrinter", true)]
+	public unsafe class MPosControllerDotPrinter : MPosControllerPrinter
+	{
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		static readonly IntPtr class_ptr = Class.GetHandle ("MPosControllerDotPrinter");
+
+		public override IntPtr ClassHandle { get { return class_ptr; } }
+
+		[Export ("init")]
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		public MPosControllerDotPrinter () : base (NSObjectFlag.Empty)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+			if (IsDirectBinding) {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("init")), "init");
+			} else {
+				InitializeHandle (global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("init")), "init");
+			}
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		protected MPosControllerDotPrinter (NSObjectFlag t) : base (t)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+		}
+
+		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
+		[EditorBrowsable (EditorBrowsableState.Advanced)]
+		protected internal MPosControllerDotPrinter (IntPtr handle) : base (handle)
+		{
+			IsDirectBinding = GetType ().Assembly == global::ApiDefinition.Messaging.this_assembly;
+		}
+	}
+}

@@ -25,7 +25,7 @@ namespace Program.Tests.Plugin
 			await device.openService (id);
 			await device.openService (id);
 			Sdk.Device (id).SendData (new byte[] { 0x31, 0x32 });
-			Sdk.Device (id + 20).SendData (new byte[] { 0x99 });
+			Sdk.Device (id + 100).SendData (new byte[] { 0x99 });
 
 			Assert.Equal (new[] { new byte[] { 0x31, 0x32 } }, received);
 

@@ -66,5 +66,21 @@ namespace Program.Tests.Plugin
 			Assert.Equal ((int)MPosReturnCodes.E_ILLEGAL, await device.directIO (null));
 			Assert.Equal (calls, sdk.Calls.Count);
 		}
+
+		[Fact]
+		public async Task RefusedOpenKeepsTheDeviceIdAndDeliversNoData ()
+		{
+			Sdk.Device (9).Answer ("openService:timeout:", 1001);
+			var msr = CrossBravoRia.Current.createDevice (MPosDeviceType.MSR);
+			var received = 0;
+			msr.dataEvent += _ => received++;
+
+			Assert.Equal (1001, await msr.openService (9));
+			Assert.False (msr.IsOpen);
+			Assert.Equal (0, msr.DeviceID);
+			Sdk.Device (9).SendData (new byte[] { 1 });
+			Sdk.Device (0).SendData (new byte[] { 1 });
+			Assert.Equal (0, received);
+		}
 	}
 }

@@ -82,6 +82,12 @@ namespace StandIn
 				switch (sel) {
 				case "openService:timeout:":
 				case "openService:":
+					// A device that was given a failure code for the open refuses it.
+					var opened = Device ((int)(long)decoded [0]);
+					if (opened.AnswerFor (sel) is object refusal && Convert.ToInt64 (refusal) != 0) {
+						opened.Record (new Call (sel, decoded));
+						return ToHandle (refusal);
+					}
 					obj.DeviceId = (nint)(long)decoded [0];
 					obj.IsOpen = true;
 					Device ((int)obj.DeviceId).Kind = obj.ClassName;

@@ -1,0 +1,58 @@
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Seltetec.Mpos.Printer {
+
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.seltetec.mpos.printer']/class[@name='PrinterControl']"
+	[global::Android.Runtime.Register ("com/seltetec/mpos/printer/PrinterControl", DoNotGenerateAcw=true)]
+	public class PrinterControl : global::Java.Lang.Object {
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/seltetec/mpos/printer/PrinterControl", typeof (PrinterControl));
+
+		internal static new IntPtr class_ref {
+			get {
+				return _members.JniPeerType.PeerReference.Handle;
+			}
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		public override global::Java.Interop.JniPeerMembers JniPeerMembers {
+			get { return _members; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override IntPtr ThresholdClass {
+			get { return _members.JniPeerType.PeerReference.Handle; }
+		}
+
+		[global::System.Diagnostics.DebuggerBrowsable (global::System.Diagnostics.DebuggerBrowsableState.Never)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Never)]
+		protected override global::System.Type ThresholdType {
+			get { return _members.ManagedPeerType; }
+		}
+
+		protected PrinterControl (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.seltetec.mpos.printer']/class[@name='PrinterControl']/constructor[@name='PrinterControl' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe PrinterControl () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			const string __id = "()V";
+
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+				var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
+				_members.InstanceMethods.FinishCreateInstance (__id, this, null);
+			} finally {
+			}
+		}
+
+	}
+}

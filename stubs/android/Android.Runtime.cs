@@ -147,7 +147,11 @@ namespace Android.Runtime {
 		internal static object FromJava (object item, Type type)
 		{
 			var o = (JavaObject) item;
-			if (o == null || !typeof (IJavaObject).IsAssignableFrom (type))
+			if (o == null)
+				return null;
+			if (type == typeof (object) && o.Value == null)
+				type = typeof (Java.Lang.Object);
+			if (!typeof (IJavaObject).IsAssignableFrom (type))
 				return JavaVM.FromJava (o);
 			var get = typeof (Java.Lang.Object).GetMethod ("GetObject", new [] { typeof (IntPtr), typeof (JniHandleOwnership) }).MakeGenericMethod (type);
 			return get.Invoke (null, new object [] { JavaVM.NewRef (o), JniHandleOwnership.TransferLocalRef });

@@ -245,7 +245,8 @@ namespace StandIn.Android {
 		/// <summary>A value held by the stand-in in the form that a JNI descriptor asks for.</summary>
 		internal static object Convert (object value, string descriptor)
 		{
-			if (value is JavaObject jo && (descriptor.StartsWith ("L") || descriptor.StartsWith ("[")) && !(jo.Value is string) && !(jo.Value is Array))
+			if (value is JavaObject jo && (descriptor.StartsWith ("L") || descriptor.StartsWith ("[")) && !(jo.Value is string)
+				&& !(jo.Value is Array a && a.GetType ().GetElementType ().IsPrimitive))
 				return jo;
 			if (value is JavaObject boxed)
 				value = FromJava (boxed);

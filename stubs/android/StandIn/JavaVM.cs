@@ -83,13 +83,6 @@ namespace StandIn.Android {
 			Name = name;
 		}
 
-		public JavaClass Give (string key, object value)
-		{
-			lock (JavaVM.Lock)
-				Values [key] = value;
-			return this;
-		}
-
 		internal JavaClass Super {
 			get {
 				var type = AcwType ?? JavaVM.BoundTypes (Name).FirstOrDefault (t => !t.IsInterface && !t.Name.EndsWith ("Invoker"));
@@ -258,7 +251,6 @@ namespace StandIn.Android {
 			case "S": return value == null ? (short) 0 : unchecked ((short) ToLong (value));
 			case "I": return value == null ? 0 : unchecked ((int) ToLong (value));
 			case "J": return value == null ? 0L : ToLong (value);
-			case "F": return value == null ? 0f : System.Convert.ToSingle (value);
 			case "D": return value == null ? 0d : System.Convert.ToDouble (value);
 			case "Ljava/lang/String;": return value is byte [] bs ? Encoding.UTF8.GetString (bs) : value?.ToString ();
 			case "Ljava/util/List;": return value is IEnumerable items && !(value is string) ? items.Cast<object> ().ToList () : value;
@@ -319,7 +311,6 @@ namespace StandIn.Android {
 				case "S": result [i] = a.s; break;
 				case "I": result [i] = a.i; break;
 				case "J": result [i] = a.j; break;
-				case "F": result [i] = a.f; break;
 				case "D": result [i] = a.d; break;
 				default:
 					var o = Resolve (a.l);

@@ -265,10 +265,10 @@ namespace StandIn.Android {
 		{
 			switch (value) {
 			case null: return "null";
-			case string s: return "\"" + s + "\"";
+			case string s: return "\"" + s.Replace ("\n", "\\n") + "\"";
 			case byte [] b: return "[" + BitConverter.ToString (b).Replace ("-", " ") + "]";
 			case bool z: return z ? "true" : "false";
-			case JavaObject o when o.Value is string: return "\"" + o.Value + "\"";
+			case JavaObject o when o.Value is string text: return Show (text);
 			case IEnumerable e when !(value is JavaObject): return "[" + string.Join (", ", e.Cast<object> ().Select (Show)) + "]";
 			}
 			return value.ToString ();

@@ -28,6 +28,7 @@ static class Program
 		Console.WriteLine ("closed; card reader open: " + msr.isOpen ());
 
 		PrintReceipt ();
+		AndroidPart.Run ();
 	}
 
 	// The iOS binding's receipt printer, used directly.

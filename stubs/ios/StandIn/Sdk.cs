@@ -88,9 +88,9 @@ namespace StandIn
 						opened.Record (new Call (sel, decoded));
 						return ToHandle (refusal);
 					}
-					obj.DeviceId = (nint)(long)decoded [0];
+					obj.DeviceId = opened.Id;
 					obj.IsOpen = true;
-					Device ((int)obj.DeviceId).Kind = obj.ClassName;
+					opened.Kind = obj.ClassName;
 					break;
 				case "closeService:":
 					obj.IsOpen = false;

@@ -19,6 +19,9 @@ namespace Program.Tests.Android {
 			var pdf = Encoding.ASCII.GetBytes ("%PDF-1.4\n%%EOF\n");
 
 			Assert.NotEqual (CYROVIAPdfConst.Success, license.CertifyLicense ("0123-4567-89AB-CDEF"));
+			JavaVM.ObjectOf (license).Give ("sendResult", CYROVIAPdfConst.Success);
+			Assert.NotEqual (CYROVIAPdfConst.Success, license.SendResult ("0123-4567-89AB-CDEF", true));
+			Assert.NotEqual (CYROVIAPdfConst.Success, license.SendResult ("0123-4567-89AB-CDEF", false));
 			license.IsLicenseKey = true;
 			Assert.False (license.IsLicenseKey);
 			Assert.NotEqual (SeltetecConst.MposSuccess, printer.SetPDFLicenseKey ("0123-4567-89AB-CDEF"));

@@ -20,6 +20,9 @@ namespace Program.Tests.Android {
 			var font = new FontAttribute { Bold = true, Alignment = SeltetecConst.MposAlignmentCenter };
 
 			Assert.Equal (0, printer.PrintText ("Total 9.99", font));
+			font.Bold = false;
+			font.Alignment = SeltetecConst.MposAlignmentRight;
+			Assert.Equal (0, printer.PrintText ("Croissant 1.90", font));
 			Assert.Equal (0, printer.PrintBitmap ("/sdcard/logo.png", 384, SeltetecConst.MposAlignmentCenter, 50, true, false));
 			Assert.Equal (0, printer.SetCharacterset (SeltetecConst.MposCodepageWpc1252));
 			Assert.Equal (0, printer.SetInternationalCharacterset (SeltetecConst.MposIcsUk));
@@ -30,6 +33,7 @@ namespace Program.Tests.Android {
 
 			Assert.Equal (new [] {
 				"printText (\"Total 9.99\", FontAttribute {Bold=true, Alignment=1})",
+				"printText (\"Croissant 1.90\", FontAttribute {Bold=false, Alignment=2})",
 				"printBitmap (\"/sdcard/logo.png\", 384, 1, 50, true, false)",
 				"setCharacterset (1252)",
 				"setInternationalCharacterset (3)",
@@ -80,7 +84,9 @@ namespace Program.Tests.Android {
 			var list = PrinterControlList.Instance;
 			var control = new PrinterControl ();
 
-			Assert.Equal ((2, true, 16, 1, true, 2), (font.Alignment, font.Bold, font.FontSize, font.FontType, font.Reverse, font.Underline));
+			font.SetTextEncoding (3);
+
+			Assert.Equal ((2, true, 16, 1, true, 2, 3), (font.Alignment, font.Bold, font.FontSize, font.FontType, font.Reverse, font.Underline, font.Encoding));
 			Assert.Equal (new byte [] { 0x1b, 0x45, 0x01 }, builder.Build ("bold", 1));
 			Assert.Equal ("build (\"bold\", 1)", JavaVM.ObjectOf (builder).Calls.Single ().ToString ());
 			Assert.Same (list, PrinterControlList.Instance);

@@ -2,8 +2,8 @@
 // (interface, open device, command mode, transaction, listeners); a setX/getX pair shares one
 // value; every other call is recorded on the device (or object) and answers 0 or the value given
 // for it. A device sends bytes as a DataEvent to each data listener of each controller that has
-// it open. The PDF licence is never granted: certifyLicense and setPDFLicenseKey refuse every
-// key, and PdfCore and the PDF prints refuse while unlicensed.
+// it open. The PDF licence is never granted: certifyLicense, sendResult and setPDFLicenseKey
+// refuse every key, and PdfCore and the PDF prints refuse while unlicensed.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -139,6 +139,8 @@ namespace StandIn.Android {
 				Record (self.Calls, call);
 				return null;
 			}
+			if (c.IsA ("com/seltetec/mpos/print/FontAttribute") && name == "setTextEncoding")
+				return Plain (self.Values, self.Calls, call, "Encoding"); // the font's one encoding, which getEncoding reads
 			if (c.IsA ("com/seltetec/mpos/printer/PrinterControlList"))
 				return ControlList (self, call);
 			if (c.IsA (UdpSetting) && name == "toJsonString")
@@ -315,6 +317,7 @@ namespace StandIn.Android {
 		{
 			switch (call.Name) {
 			case "certifyLicense":
+			case "sendResult":
 				Record (self.Calls, call);
 				return PdfNotFoundKey;
 			case "isLicenseKey":
@@ -354,10 +357,10 @@ namespace StandIn.Android {
 		/// Any other call: setX stores the value that getX or isX answers; the rest is recorded and
 		/// answers the value given for its name, else 0 (success) or null.
 		/// </summary>
-		static object Plain (Dictionary<string, object> values, List<Call> calls, Call call)
+		static object Plain (Dictionary<string, object> values, List<Call> calls, Call call, string key = null)
 		{
 			var name = call.Name;
-			string key = name.StartsWith ("set") && call.Args.Length == 1 ? name.Substring (3)
+			key ??= name.StartsWith ("set") && call.Args.Length == 1 ? name.Substring (3)
 				: name.StartsWith ("get") ? name.Substring (3) : name.StartsWith ("is") ? name.Substring (2) : null;
 			Record (calls, call);
 			lock (JavaVM.Lock) {
@@ -374,7 +377,7 @@ namespace StandIn.Android {
 		static void Record (List<Call> calls, Call call)
 		{
 			lock (JavaVM.Lock)
-				calls.Add (call);
+				calls.Add (new Call (call.Name, call.Signature, call.Args.Select (Copy).ToArray ()));
 		}
 
 		/// <summary>A settings object is held and handed out as a copy of its own, as a device keeps the bytes.</summary>

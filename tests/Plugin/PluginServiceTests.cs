@@ -31,7 +31,9 @@ namespace Program.Tests.Plugin
 
 			Assert.Equal (0, await device.closeService ());
 			Assert.False (device.isOpen ());
-			Assert.Equal (-1, device.DeviceID);
+
+			Assert.Equal (0, await device.openService ());
+			Assert.Equal (0, device.DeviceID);
 		}
 
 		[Theory]
@@ -48,8 +50,10 @@ namespace Program.Tests.Plugin
 
 			Assert.Equal (0, device.selectCommandMode (1));
 			Assert.Equal (1L, sdk.LastCall ("selectCommandMode:").Args [0]);
+			Assert.Equal ((MPosCommandMode)1, device.CommandMode);
 			Assert.Equal (0, device.selectCommandMode (0));
 			Assert.Equal (0L, sdk.LastCall ("selectCommandMode:").Args [0]);
+			Assert.Equal (MPosCommandMode.NativeMode, device.CommandMode);
 
 			if (kind == MPosDeviceType.Scanner) {
 				Assert.IsType<NotSupportedException> (Record.Exception (() => { device.setTransaction (1); }));

@@ -181,9 +181,8 @@ namespace Plugin.BravoRia
             //Clear the dataEvent handler
             dataEvent = null;
             IsOpen = false;
-            // -1 marks the closed state. The constructor starts at 0 instead, so
-            // openService(timeout) opens device 0 on first use and device -1 after a close.
-            DeviceID = -1;
+            // Back to the constructor's 0, so openService(timeout) opens the default device again.
+            DeviceID = 0;
             InterfaceType = MPosInterfaceType.unknown;
             ConnectionString = "";
             // Only the local field is reset here. The controller's own mode is not changed by
@@ -219,11 +218,11 @@ namespace Plugin.BravoRia
         public int selectCommandMode(int mode)
         {
             MPosDebug.WriteLine("PrinterImplementation selectCommandMode : deviceType = " + mode);
+            CommandMode = (MPosCommandMode)mode;
 
             // Only 0 maps to Pririro. Every other value, including negative ones, selects
-            // SeltetecOPOS. The CommandMode property is not updated here, so the Pririro filter
-            // in the notification handler follows the value last set by closeService or the
-            // default.
+            // SeltetecOPOS. CommandMode keeps the mode, so the Pririro filter in the notification
+            // handler follows it.
             MposCommandMode commandMode = (mode == 0) ? MposCommandMode.Pririro : MposCommandMode.SeltetecOPOS;
             return (int)bcd.SelectCommandMode(commandMode);   
         }

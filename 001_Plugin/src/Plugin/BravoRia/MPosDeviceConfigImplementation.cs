@@ -103,8 +103,7 @@ namespace Plugin.BravoRia
         /// <param name="timeout">Timeout in millisecond.0 ~ MPOS_TIMEOUT_CONTINUE(-1)</param>
         public Task<int> openService (uint timeout = 10) {
             MPosDebug.WriteLine ("PrinterImplementation openService : timeout = " + timeout.ToString ());
-            // Uses the stored DeviceID, which is 0 after construction and -1 after closeService,
-            // so a reopen after close passes -1 unless the other overload is used.
+            // Uses the stored DeviceID, which is 0 after construction and after closeService.
             int ret = (int)config.OpenService ((nint)DeviceID, (nint)(int)timeout);
 
             // DeviceID only takes the native id on success; after a failure it keeps the value it
@@ -157,9 +156,8 @@ namespace Plugin.BravoRia
             // again after the next open.
             dataEvent = null;
             IsOpen = false;
-            // After close, the parameterless openService passes -1 instead of the 0 used after
-            // construction.
-            DeviceID = -1;
+            // Back to the constructor's 0, so openService(timeout) opens the default device again.
+            DeviceID = 0;
             InterfaceType = MPosInterfaceType.LocalDevice;
             ConnectionString = "";
             CommandMode = MPosCommandMode.ASB;
@@ -415,9 +413,9 @@ namespace Plugin.BravoRia
         /// <param name="mode">Mode.</param>
         public int selectCommandMode(int mode) {
             MPosDebug.WriteLine ("PrinterImplementation selectCommandMode : deviceType = " + mode.ToString ());
+            CommandMode = (MPosCommandMode)mode;
 
-            // Only 0 selects ASB; every other value, negative numbers included, selects POS. The
-            // CommandMode property is not updated here.
+            // Only 0 selects ASB; every other value, negative numbers included, selects POS.
             iOS.MposCommandMode commandMode = mode == 0 ? iOS.MposCommandMode.ASB : iOS.MposCommandMode.POS;
             return (int)config.SelectCommandMode (commandMode);
         }

@@ -192,7 +192,7 @@ namespace Plugin.BravoRia
         public Task<int> closeService (uint closeTimeout = 0) {
             dataEvent = null;
             IsOpen = false;
-            DeviceID = -1;
+            DeviceID = 0;
             InterfaceType = MPosInterfaceType.LocalDevice;
             ConnectionString = "";
             CommandMode = MPosCommandMode.ASB;
@@ -232,8 +232,9 @@ namespace Plugin.BravoRia
         /// <param name="mode">Mode.</param>
         public int selectCommandMode(int mode) {
             MPosDebug.WriteLine ("PrinterImplementation selectCommandMode : deviceType = " + mode.ToString ());
-            // 0 selects ASB; any other value selects POS. The CommandMode property keeps its
-            // value, which the notification filter depends on.
+            CommandMode = (MPosCommandMode)mode;
+            // 0 selects ASB; any other value selects POS. The notification filter reads
+            // CommandMode.
             iOS.MposCommandMode commandMode = mode == 0 ? iOS.MposCommandMode.ASB : iOS.MposCommandMode.POS;
             return (int)dallasKey.SelectCommandMode (commandMode);
 

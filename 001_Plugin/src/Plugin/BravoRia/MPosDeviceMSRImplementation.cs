@@ -145,8 +145,8 @@ namespace Plugin.BravoRia {
 			this.dataEvent = null;
 
 			IsOpen = false;
-			// -1 marks "no device" after close, unlike the 0 set by the constructor.
-			DeviceID = -1;
+			// Back to the constructor's 0, so openService(timeout) opens the default device again.
+			DeviceID = 0;
 			InterfaceType = MPosInterfaceType.USB;
 			ConnectionString = "";
 			CommandMode = MPosCommandMode.NativeMode;
@@ -173,6 +173,7 @@ namespace Plugin.BravoRia {
 		public int selectCommandMode (int mode)
 		{
 			MPosDebug.WriteLine ("PrinterImplementation selectCommandMode : deviceType = " + mode);
+			CommandMode = (MPosCommandMode)mode;
 			// Any value other than native mode selects the direct-I/O mode.
 			MposCommandMode newmode = mode == (int)MPosCommandMode.NativeMode ?
 				MposCommandMode.CYROVIAIntfAPICommandModeNativeMode :

@@ -173,8 +173,8 @@ namespace Plugin.BravoRia
             // Clears app subscribers first, so no data is raised while the device is closing.
             dataEvent = null;
             IsOpen = false;
-            // A -1 here means a later openService(timeout) call passes -1 to the native open.
-            DeviceID = -1;
+            // Back to the constructor's 0, so openService(timeout) opens the default device again.
+            DeviceID = 0;
             InterfaceType = MPosInterfaceType.None;
             ConnectionString = "";
             CommandMode = MPosCommandMode.InnerCommand;
@@ -209,6 +209,7 @@ namespace Plugin.BravoRia
         {
 
             MPosDebug.WriteLine("PrinterImplementation selectCommandMode : deviceType = " + mode.ToString());
+            CommandMode = (MPosCommandMode)mode;
             // 0 selects inner mode. Every other value, including negatives, selects external mode.
             iOS.MposCommandMode commandMode = mode == 0 ? iOS.MposCommandMode.Inner : iOS.MposCommandMode.Ext;
 

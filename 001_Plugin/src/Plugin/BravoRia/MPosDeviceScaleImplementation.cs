@@ -139,7 +139,7 @@ namespace Plugin.BravoRia
 		{
 			MPosDebug.WriteLine("PrinterImplementation openService : timeout = " + timeout);
 
-			// Opens with the stored DeviceID, which is 0 after construction and -1 after
+			// Opens with the stored DeviceID, which is 0 after construction and after
 			// closeService.
 			int result = (int)scale.OpenService((nint)DeviceID, (nint)(int)timeout);
 
@@ -216,9 +216,8 @@ namespace Plugin.BravoRia
 			// next open.
 			dataEvent = null;
 			IsOpen = false;
-			// -1 is passed to the controller as the device ID on the next parameterless
-			// openService.
-			DeviceID = -1;
+			// Back to the constructor's 0, so openService(timeout) opens the default device again.
+			DeviceID = 0;
 			InterfaceType = MPosInterfaceType.USB;
 			ConnectionString = "";
 			// Resetting to autodetect makes the handler drop notifications for other devices
@@ -265,6 +264,7 @@ namespace Plugin.BravoRia
 		public int selectCommandMode(int mode)
 		{
 			MPosDebug.WriteLine("PrinterImplementation selectCommandMode : deviceType = " + mode);
+			CommandMode = (MPosCommandMode)mode;
 
 			// Any value other than autodetect, including values the enum does not define, is
 			// mapped to EPOS.

@@ -142,8 +142,8 @@ namespace Plugin.BravoRia
 			// Clears every subscriber; the app must subscribe again after reopening.
 			dataEvent = null;
 			IsOpen = false;
-			// -1 becomes the ID requested by the next parameterless openService.
-			DeviceID = -1;
+			// Back to the constructor's 0, so openService(timeout) opens the default device again.
+			DeviceID = 0;
 			InterfaceType = MPosInterfaceType.USB;
 			ConnectionString = "";
 			// Resetting to autodetect restores the early drop of notifications for other devices.
@@ -220,7 +220,7 @@ namespace Plugin.BravoRia
 		{
 			MPosDebug.WriteLine("PrinterImplementation openService : timeout = " + timeout);
 
-            // Opens with the stored DeviceID: 0 when new, -1 after close.
+            // Opens with the stored DeviceID: 0 when new and after close.
             int result = (int)scanner.OpenService((nint)DeviceID, (nint)(int)timeout);
 
 			if (result == 0) {
@@ -287,6 +287,7 @@ namespace Plugin.BravoRia
 		int MPosControllerDevices.selectCommandMode(int mode)
 		{
 			MPosDebug.WriteLine("PrinterImplementation selectCommandMode : deviceType = " + mode);
+			CommandMode = (MPosCommandMode)mode;
 
 			// Every value other than autodetect is treated as EPOS.
 			iOS.MposCommandMode __mode = mode == (int)MPosCommandMode.EPOS_CMD_MODE_AUTODETECT ? iOS.MposCommandMode.Autodetect : iOS.MposCommandMode.EPOS;

@@ -124,7 +124,7 @@ namespace Plugin.BravoRia
         {
             MPosDebug.WriteLine("PrinterImplementation openService : timeout = " + timeout);
 
-            // Opens with the stored DeviceID, which is 0 after construction and -1 after
+            // Opens with the stored DeviceID, which is 0 after construction and after
             // closeService.
             int result = (int)usbSerial.OpenService((nint)DeviceID, (nint)(Int32)timeout);
 
@@ -177,7 +177,7 @@ namespace Plugin.BravoRia
             // reopening.
             dataEvent = null;
             IsOpen = false;
-            DeviceID = -1;
+            DeviceID = 0;
             InterfaceType = default(MPosInterfaceType);
             ConnectionString = "";
             CommandMode = default(MPosCommandMode);
@@ -204,6 +204,7 @@ namespace Plugin.BravoRia
         public int selectCommandMode(int mode)
         {
             MPosDebug.WriteLine("PrinterImplementation selectCommandMode : deviceType = " + mode);
+            CommandMode = (MPosCommandMode)mode;
 
             // Only 0 selects ESC/POS; any other value, including negatives, selects native mode.
             MposCommandMode commandMode = (mode == 0) ? MposCommandMode.ESCPOS : MposCommandMode.NATIVE;

@@ -32,7 +32,7 @@ namespace Com.Seltetec.Pdflib {
 		// The following are fields from: com.seltetec.pdflib.BuildConfig
 
 		[global::Android.Runtime.Register ("VERSION_CODE")]
-		public const int VersionCode = (int) 1;
+		public const int VersionCode = 1;
 
 		// The following are fields from: com.seltetec.pdflib.BuildConfig
 

@@ -566,17 +566,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (data == null)
                 throw new ArgumentNullException("data");
-            var nsstring = CFString.CreateNative(data);
+            var nsdata = CFString.CreateNative(data);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("print1DBarcode:symbology:width:height:alignment:textPosition:"), nsstring, symbology, width, height, alignment, textPosition);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("print1DBarcode:symbology:width:height:alignment:textPosition:"), nsdata, symbology, width, height, alignment, textPosition);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("print1DBarcode:symbology:width:height:alignment:textPosition:"), nsstring, symbology, width, height, alignment, textPosition);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("print1DBarcode:symbology:width:height:alignment:textPosition:"), nsdata, symbology, width, height, alignment, textPosition);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsdata);
             return ret;
         }
 
@@ -594,17 +594,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (data == null)
                 throw new ArgumentNullException("data");
-            var nsstring = CFString.CreateNative(data);
+            var nsdata = CFString.CreateNative(data);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printQRCode:model:alignment:moduleSize:eccLevel:"), nsstring, model, alignment, moduleSize, eccLevel);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printQRCode:model:alignment:moduleSize:eccLevel:"), nsdata, model, alignment, moduleSize, eccLevel);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printQRCode:model:alignment:moduleSize:eccLevel:"), nsstring, model, alignment, moduleSize, eccLevel);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printQRCode:model:alignment:moduleSize:eccLevel:"), nsdata, model, alignment, moduleSize, eccLevel);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsdata);
             return ret;
         }
 
@@ -625,17 +625,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (data == null)
                 throw new ArgumentNullException("data");
-            var nsstring = CFString.CreateNative(data);
+            var nsdata = CFString.CreateNative(data);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printPDF417:symbol:alignment:columnNumber:rowNumber:moduleWidth:moduleHeight:eccLevel:"), nsstring, symbol, alignment, columnNumber, rowNumber, moduleWidth, moduleHeight, eccLevel);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printPDF417:symbol:alignment:columnNumber:rowNumber:moduleWidth:moduleHeight:eccLevel:"), nsdata, symbol, alignment, columnNumber, rowNumber, moduleWidth, moduleHeight, eccLevel);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printPDF417:symbol:alignment:columnNumber:rowNumber:moduleWidth:moduleHeight:eccLevel:"), nsstring, symbol, alignment, columnNumber, rowNumber, moduleWidth, moduleHeight, eccLevel);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printPDF417:symbol:alignment:columnNumber:rowNumber:moduleWidth:moduleHeight:eccLevel:"), nsdata, symbol, alignment, columnNumber, rowNumber, moduleWidth, moduleHeight, eccLevel);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsdata);
             return ret;
         }
 
@@ -651,17 +651,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (data == null)
                 throw new ArgumentNullException("data");
-            var nsstring = CFString.CreateNative(data);
+            var nsdata = CFString.CreateNative(data);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printMaxicode:mode:alignment:"), nsstring, mode, alignment);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printMaxicode:mode:alignment:"), nsdata, mode, alignment);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printMaxicode:mode:alignment:"), nsstring, mode, alignment);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printMaxicode:mode:alignment:"), nsdata, mode, alignment);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsdata);
             return ret;
         }
 
@@ -677,17 +677,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (data == null)
                 throw new ArgumentNullException("data");
-            var nsstring = CFString.CreateNative(data);
+            var nsdata = CFString.CreateNative(data);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printDataMatrix:alignment:moduleSize:"), nsstring, alignment, moduleSize);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printDataMatrix:alignment:moduleSize:"), nsdata, alignment, moduleSize);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printDataMatrix:alignment:moduleSize:"), nsstring, alignment, moduleSize);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printDataMatrix:alignment:moduleSize:"), nsdata, alignment, moduleSize);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsdata);
             return ret;
         }
 
@@ -704,17 +704,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (data == null)
                 throw new ArgumentNullException("data");
-            var nsstring = CFString.CreateNative(data);
+            var nsdata = CFString.CreateNative(data);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printGS1Databar:symbol:alignment:moduleSize:"), nsstring, symbol, alignment, moduleSize);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printGS1Databar:symbol:alignment:moduleSize:"), nsdata, symbol, alignment, moduleSize);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printGS1Databar:symbol:alignment:moduleSize:"), nsstring, symbol, alignment, moduleSize);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printGS1Databar:symbol:alignment:moduleSize:"), nsdata, symbol, alignment, moduleSize);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsdata);
             return ret;
         }
 
@@ -740,21 +740,21 @@ namespace Plugin.BravoRia.iOS
                 throw new ArgumentNullException("cData");
             // Both native strings are created only after both null checks pass. A failing check
             // therefore leaves nothing to release.
-            var nsstring = CFString.CreateNative(data);
-            var nsstring2 = CFString.CreateNative(cData);
+            var nsdata = CFString.CreateNative(data);
+            var nscData = CFString.CreateNative(cData);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printGS1DatabarMobile:cData:symbol:alignment:moduleWidth:moduleHeight:segmentHeight:separatorHeight:"), nsstring, nsstring2, symbol, alignment, moduleWidth, moduleHeight, segmentHeight, separatorHeight);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printGS1DatabarMobile:cData:symbol:alignment:moduleWidth:moduleHeight:segmentHeight:separatorHeight:"), nsdata, nscData, symbol, alignment, moduleWidth, moduleHeight, segmentHeight, separatorHeight);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printGS1DatabarMobile:cData:symbol:alignment:moduleWidth:moduleHeight:segmentHeight:separatorHeight:"), nsstring, nsstring2, symbol, alignment, moduleWidth, moduleHeight, segmentHeight, separatorHeight);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printGS1DatabarMobile:cData:symbol:alignment:moduleWidth:moduleHeight:segmentHeight:separatorHeight:"), nsdata, nscData, symbol, alignment, moduleWidth, moduleHeight, segmentHeight, separatorHeight);
             }
             // The two releases mirror the two creations one for one. Adding a string argument
             // needs a matching release here.
-            CFString.ReleaseNative(nsstring);
-            CFString.ReleaseNative(nsstring2);
+            CFString.ReleaseNative(nsdata);
+            CFString.ReleaseNative(nscData);
             return ret;
         }
 
@@ -775,19 +775,19 @@ namespace Plugin.BravoRia.iOS
                 throw new ArgumentNullException("data");
             if (cData == null)
                 throw new ArgumentNullException("cData");
-            var nsstring = CFString.CreateNative(data);
-            var nsstring2 = CFString.CreateNative(cData);
+            var nsdata = CFString.CreateNative(data);
+            var nscData = CFString.CreateNative(cData);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printCompositeSymbology:cData:symbol:cSymbol:alignment:size:"), nsstring, nsstring2, symbol, cSymbol, alignment, size);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printCompositeSymbology:cData:symbol:cSymbol:alignment:size:"), nsdata, nscData, symbol, cSymbol, alignment, size);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printCompositeSymbology:cData:symbol:cSymbol:alignment:size:"), nsstring, nsstring2, symbol, cSymbol, alignment, size);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printCompositeSymbology:cData:symbol:cSymbol:alignment:size:"), nsdata, nscData, symbol, cSymbol, alignment, size);
             }
-            CFString.ReleaseNative(nsstring);
-            CFString.ReleaseNative(nsstring2);
+            CFString.ReleaseNative(nsdata);
+            CFString.ReleaseNative(nscData);
             return ret;
         }
 
@@ -805,17 +805,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (data == null)
                 throw new ArgumentNullException("data");
-            var nsstring = CFString.CreateNative(data);
+            var nsdata = CFString.CreateNative(data);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printAztec:alignment:moduleSize:eccLevel:mode:"), nsstring, alignment, moduleSize, eccLevel, mode);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printAztec:alignment:moduleSize:eccLevel:mode:"), nsdata, alignment, moduleSize, eccLevel, mode);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printAztec:alignment:moduleSize:eccLevel:mode:"), nsstring, alignment, moduleSize, eccLevel, mode);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printAztec:alignment:moduleSize:eccLevel:mode:"), nsdata, alignment, moduleSize, eccLevel, mode);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsdata);
             return ret;
         }
 
@@ -864,17 +864,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (base64string == null)
                 throw new ArgumentNullException("base64string");
-            var nsstring = CFString.CreateNative(base64string);
+            var nsbase64string = CFString.CreateNative(base64string);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printBase64Image:width:alignment:threshold:ditheringType:compressType:"), nsstring, width, alignment, threshold, ditheringType, compressType);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printBase64Image:width:alignment:threshold:ditheringType:compressType:"), nsbase64string, width, alignment, threshold, ditheringType, compressType);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printBase64Image:width:alignment:threshold:ditheringType:compressType:"), nsstring, width, alignment, threshold, ditheringType, compressType);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printBase64Image:width:alignment:threshold:ditheringType:compressType:"), nsbase64string, width, alignment, threshold, ditheringType, compressType);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsbase64string);
             return ret;
         }
 
@@ -919,17 +919,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (filename == null)
                 throw new ArgumentNullException("filename");
-            var nsstring = CFString.CreateNative(filename);
+            var nsfilename = CFString.CreateNative(filename);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printImageFile:width:alignment:threshold:ditheringType:compressType:"), nsstring, width, alignment, threshold, ditheringType, compressType);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printImageFile:width:alignment:threshold:ditheringType:compressType:"), nsfilename, width, alignment, threshold, ditheringType, compressType);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printImageFile:width:alignment:threshold:ditheringType:compressType:"), nsstring, width, alignment, threshold, ditheringType, compressType);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printImageFile:width:alignment:threshold:ditheringType:compressType:"), nsfilename, width, alignment, threshold, ditheringType, compressType);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsfilename);
             return ret;
         }
 
@@ -948,17 +948,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (filePath == null)
                 throw new ArgumentNullException("filePath");
-            var nsstring = CFString.CreateNative(filePath);
+            var nsfilePath = CFString.CreateNative(filePath);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(this.Handle, Selector.GetHandle("printBitmapFile:width:alignment:brightness:isDithering:isCompress:"), nsstring, width, alignment, brightness, isDithering, isCompress);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(this.Handle, Selector.GetHandle("printBitmapFile:width:alignment:brightness:isDithering:isCompress:"), nsfilePath, width, alignment, brightness, isDithering, isCompress);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(this.SuperHandle, Selector.GetHandle("printBitmapFile:width:alignment:brightness:isDithering:isCompress:"), nsstring, width, alignment, brightness, isDithering, isCompress);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(this.SuperHandle, Selector.GetHandle("printBitmapFile:width:alignment:brightness:isDithering:isCompress:"), nsfilePath, width, alignment, brightness, isDithering, isCompress);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsfilePath);
             return ret;
         }
 
@@ -977,17 +977,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (base64String == null)
                 throw new ArgumentNullException("base64String");
-            var nsstring = CFString.CreateNative(base64String);
+            var nsbase64String = CFString.CreateNative(base64String);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(this.Handle, Selector.GetHandle("printBitmapWithBase64:width:alignment:brightness:isDithering:isCompress:"), nsstring, width, alignment, brightness, isDithering, isCompress);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(this.Handle, Selector.GetHandle("printBitmapWithBase64:width:alignment:brightness:isDithering:isCompress:"), nsbase64String, width, alignment, brightness, isDithering, isCompress);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(this.SuperHandle, Selector.GetHandle("printBitmapWithBase64:width:alignment:brightness:isDithering:isCompress:"), nsstring, width, alignment, brightness, isDithering, isCompress);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(this.SuperHandle, Selector.GetHandle("printBitmapWithBase64:width:alignment:brightness:isDithering:isCompress:"), nsbase64String, width, alignment, brightness, isDithering, isCompress);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsbase64String);
             return ret;
         }
 
@@ -1008,17 +1008,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (filename == null)
                 throw new ArgumentNullException("filename");
-            var nsstring = CFString.CreateNative(filename);
+            var nsfilename = CFString.CreateNative(filename);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printPDFFile:width:alignment:startPage:endPage:threshold:ditheringType:compressType:"), nsstring, width, alignment, startPage, endPage, threshold, ditheringType, compressType);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printPDFFile:width:alignment:startPage:endPage:threshold:ditheringType:compressType:"), nsfilename, width, alignment, startPage, endPage, threshold, ditheringType, compressType);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printPDFFile:width:alignment:startPage:endPage:threshold:ditheringType:compressType:"), nsstring, width, alignment, startPage, endPage, threshold, ditheringType, compressType);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printPDFFile:width:alignment:startPage:endPage:threshold:ditheringType:compressType:"), nsfilename, width, alignment, startPage, endPage, threshold, ditheringType, compressType);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsfilename);
             return ret;
         }
 
@@ -1039,17 +1039,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (filename == null)
                 throw new ArgumentNullException("filename");
-            var nsstring = CFString.CreateNative(filename);
+            var nsfilename = CFString.CreateNative(filename);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printPdfFile:width:alignment:startPage:endPage:threshold:ditheringType:compressType:"), nsstring, width, alignment, startPage, endPage, threshold, ditheringType, compressType);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("printPdfFile:width:alignment:startPage:endPage:threshold:ditheringType:compressType:"), nsfilename, width, alignment, startPage, endPage, threshold, ditheringType, compressType);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printPdfFile:width:alignment:startPage:endPage:threshold:ditheringType:compressType:"), nsstring, width, alignment, startPage, endPage, threshold, ditheringType, compressType);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("printPdfFile:width:alignment:startPage:endPage:threshold:ditheringType:compressType:"), nsfilename, width, alignment, startPage, endPage, threshold, ditheringType, compressType);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsfilename);
             return ret;
         }
 
@@ -1070,17 +1070,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (filePath == null)
                 throw new ArgumentNullException("filePath");
-            var nsstring = CFString.CreateNative(filePath);
+            var nsfilePath = CFString.CreateNative(filePath);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(this.Handle, Selector.GetHandle("printPdfFile:startPage:endPage:width:alignment:brightness:isDithering:isCompress:"), nsstring, startPage, endPage, width, alignment, brightness, isDithering, isCompress);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(this.Handle, Selector.GetHandle("printPdfFile:startPage:endPage:width:alignment:brightness:isDithering:isCompress:"), nsfilePath, startPage, endPage, width, alignment, brightness, isDithering, isCompress);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(this.SuperHandle, Selector.GetHandle("printPdfFile:startPage:endPage:width:alignment:brightness:isDithering:isCompress:"), nsstring, startPage, endPage, width, alignment, brightness, isDithering, isCompress);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(this.SuperHandle, Selector.GetHandle("printPdfFile:startPage:endPage:width:alignment:brightness:isDithering:isCompress:"), nsfilePath, startPage, endPage, width, alignment, brightness, isDithering, isCompress);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsfilePath);
             return ret;
         }
 
@@ -1119,17 +1119,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (filename == null)
                 throw new ArgumentNullException("filename");
-            var nsstring = CFString.CreateNative(filename);
+            var nsfilename = CFString.CreateNative(filename);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("storeImageFile:width:imageNumber:"), nsstring, width, imageNumber);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("storeImageFile:width:imageNumber:"), nsfilename, width, imageNumber);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("storeImageFile:width:imageNumber:"), nsstring, width, imageNumber);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("storeImageFile:width:imageNumber:"), nsfilename, width, imageNumber);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsfilename);
             return ret;
         }
 
@@ -1145,17 +1145,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (base64String == null)
                 throw new ArgumentNullException("base64String");
-            var nsstring = CFString.CreateNative(base64String);
+            var nsbase64String = CFString.CreateNative(base64String);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("storeBase64Image:width:imageNumber:"), nsstring, width, imageNumber);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("storeBase64Image:width:imageNumber:"), nsbase64String, width, imageNumber);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("storeBase64Image:width:imageNumber:"), nsstring, width, imageNumber);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("storeBase64Image:width:imageNumber:"), nsbase64String, width, imageNumber);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsbase64String);
             return ret;
         }
 
@@ -1214,17 +1214,17 @@ namespace Plugin.BravoRia.iOS
         {
             if (data == null)
                 throw new ArgumentNullException("data");
-            var nsstring = CFString.CreateNative(data);
+            var nsdata = CFString.CreateNative(data);
             MposResult ret;
             if (IsDirectBinding)
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("displayString:codePage:internationalCharacterSet:line:"), nsstring, codePage, internationalCharacterSet, line);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(this.Handle, Selector.GetHandle("displayString:codePage:internationalCharacterSet:line:"), nsdata, codePage, internationalCharacterSet, line);
             }
             else
             {
-                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("displayString:codePage:internationalCharacterSet:line:"), nsstring, codePage, internationalCharacterSet, line);
+                ret = (MposResult)(long)Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(this.SuperHandle, Selector.GetHandle("displayString:codePage:internationalCharacterSet:line:"), nsdata, codePage, internationalCharacterSet, line);
             }
-            CFString.ReleaseNative(nsstring);
+            CFString.ReleaseNative(nsdata);
             return ret;
         }
 

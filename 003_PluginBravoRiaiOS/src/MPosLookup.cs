@@ -80,16 +80,16 @@ namespace Plugin.BravoRia.iOS
 				throw new ArgumentNullException ("protocolString");
 			// The native string is released after the call; if the message send throws, the
 			// release is skipped.
-			var nsstring = CFString.CreateNative (protocolString);
+			var nsprotocolString = CFString.CreateNative (protocolString);
 			MposResult ret;
 			if (IsDirectBinding) {
 				// The native return is reinterpreted as MposResult through long, so a value with
 				// no named member still comes back as a raw number.
-				ret = (MposResult)(long) Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("refreshBluetoothDevicesList:"), nsstring);
+				ret = (MposResult)(long) Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("refreshBluetoothDevicesList:"), nsprotocolString);
 			} else {
-				ret = (MposResult)(long) Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("refreshBluetoothDevicesList:"), nsstring);
+				ret = (MposResult)(long) Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("refreshBluetoothDevicesList:"), nsprotocolString);
 			}
-			CFString.ReleaseNative (nsstring);
+			CFString.ReleaseNative (nsprotocolString);
 			return ret;
 		}
 		[Export ("refreshDeviceList:")]

@@ -61,7 +61,7 @@ namespace Plugin.BravoRia.iOS
 		{
 			// Throws ArgumentNullException for a null target before any native strings are
 			// allocated.
-			var nt_target = target.GetNonNullHandle ("target");
+			var target__handle__ = target.GetNonNullHandle ("target");
 			if (ipAddress == null)
 				throw new ArgumentNullException ("ipAddress");
 			if (subnetMask == null)
@@ -72,19 +72,19 @@ namespace Plugin.BravoRia.iOS
 			// by a later null check.
 			if (systemName == null)
 				throw new ArgumentNullException ("systemName");
-			var nsstring = CFString.CreateNative (ipAddress);
-			var nsstring2 = CFString.CreateNative (subnetMask);
-			var nsstring3 = CFString.CreateNative (gateway);
-			var nsstring4 = CFString.CreateNative (systemName);
+			var nsipAddress = CFString.CreateNative (ipAddress);
+			var nssubnetMask = CFString.CreateNative (subnetMask);
+			var nsgateway = CFString.CreateNative (gateway);
+			var nssystemName = CFString.CreateNative (systemName);
 			// useDhcp, portNumber and inActivityTime go over as raw native integers in selector
 			// order, so swapping arguments compiles but sends wrong values.
-			var ret = (MposResult)(long) Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("setNetworkInfo:ipAddress:subnetMask:gateway:useDhcp:portNumber:inactivityTime:systemName:"), nt_target, nsstring, nsstring2, nsstring3, (IntPtr) useDhcp, (IntPtr) portNumber, (IntPtr) inActivityTime, nsstring4);
+			var ret = (MposResult)(long) Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("setNetworkInfo:ipAddress:subnetMask:gateway:useDhcp:portNumber:inactivityTime:systemName:"), target__handle__, nsipAddress, nssubnetMask, nsgateway, (IntPtr) useDhcp, (IntPtr) portNumber, (IntPtr) inActivityTime, nssystemName);
 			// The four native strings are freed only after the send returns; an exception in the
 			// call leaves them unreleased.
-			CFString.ReleaseNative (nsstring);
-			CFString.ReleaseNative (nsstring2);
-			CFString.ReleaseNative (nsstring3);
-			CFString.ReleaseNative (nsstring4);
+			CFString.ReleaseNative (nsipAddress);
+			CFString.ReleaseNative (nssubnetMask);
+			CFString.ReleaseNative (nsgateway);
+			CFString.ReleaseNative (nssystemName);
 			return ret;
 		}
 	}

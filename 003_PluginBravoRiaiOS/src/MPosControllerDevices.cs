@@ -183,9 +183,9 @@ namespace Plugin.BravoRia.iOS
 			[Export ("getDeviceId")]
 			get {
 				if (IsDirectBinding) {
-					return (nint)global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("getDeviceId"));
+					return global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("getDeviceId"));
 				} else {
-					return (nint)global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("getDeviceId"));
+					return global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("getDeviceId"));
 				}
 			}
 		}
@@ -231,9 +231,9 @@ namespace Plugin.BravoRia.iOS
 			[Export ("getResult")]
 			get {
 				if (IsDirectBinding) {
-					return (nint)global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("getResult"));
+					return global::ApiDefinition.Messaging.IntPtr_objc_msgSend (this.Handle, Selector.GetHandle ("getResult"));
 				} else {
-					return (nint)global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("getResult"));
+					return global::ApiDefinition.Messaging.IntPtr_objc_msgSendSuper (this.SuperHandle, Selector.GetHandle ("getResult"));
 				}
 			}
 		}

@@ -121,9 +121,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcode1D:xPos:yPos:barcodeType:widthNarrow:widthWide:height:hri:quietZoneWidth:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)barcodeType, (IntPtr)widthNarrow, (IntPtr)widthWide, (IntPtr)height, (IntPtr)hri, (IntPtr)quietZoneWidth, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcode1D:xPos:yPos:barcodeType:widthNarrow:widthWide:height:hri:quietZoneWidth:rotation:"), nsData, xPos, yPos, barcodeType, widthNarrow, widthWide, height, hri, quietZoneWidth, rotation);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcode1D:xPos:yPos:barcodeType:widthNarrow:widthWide:height:hri:quietZoneWidth:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)barcodeType, (IntPtr)widthNarrow, (IntPtr)widthWide, (IntPtr)height, (IntPtr)hri, (IntPtr)quietZoneWidth, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcode1D:xPos:yPos:barcodeType:widthNarrow:widthWide:height:hri:quietZoneWidth:rotation:"), nsData, xPos, yPos, barcodeType, widthNarrow, widthWide, height, hri, quietZoneWidth, rotation);
 			// The release comes after the send and before the return. Moving it above the send
 			// would hand the native method a freed string.
 			CFString.ReleaseNative(nsData);
@@ -146,9 +146,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsOptionalID = CFString.CreateNative(optionalID);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_bool_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeAztec:xPos:yPos:size:extendedChannel:eccLevel:menuSymbol:numberOfSymbols:optionalID:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)size, extendedChannel, (IntPtr)eccLevel, menuSymbol, (IntPtr)numberOfSymbols, nsOptionalID, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_bool_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeAztec:xPos:yPos:size:extendedChannel:eccLevel:menuSymbol:numberOfSymbols:optionalID:rotation:"), nsData, xPos, yPos, size, extendedChannel, eccLevel, menuSymbol, numberOfSymbols, nsOptionalID, rotation);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_bool_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeAztec:xPos:yPos:size:extendedChannel:eccLevel:menuSymbol:numberOfSymbols:optionalID:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)size, extendedChannel, (IntPtr)eccLevel, menuSymbol, (IntPtr)numberOfSymbols, nsOptionalID, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_bool_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeAztec:xPos:yPos:size:extendedChannel:eccLevel:menuSymbol:numberOfSymbols:optionalID:rotation:"), nsData, xPos, yPos, size, extendedChannel, eccLevel, menuSymbol, numberOfSymbols, nsOptionalID, rotation);
 			CFString.ReleaseNative(nsData);
 			// Each native string is released separately, in the same order it was created.
 			CFString.ReleaseNative(nsOptionalID);
@@ -164,9 +164,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_char_IntPtr(Handle, Selector.GetHandle("drawBarcodeCodaBlock:xPos:yPos:widthNarrow:widthWide:height:securityLevel:dataColumns:mode:rowsToEncode:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)widthNarrow, (IntPtr)widthWide, (IntPtr)height, securityLevel, (IntPtr)dataColumns, mode, (IntPtr)rowsToEncode);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_char_IntPtr(Handle, Selector.GetHandle("drawBarcodeCodaBlock:xPos:yPos:widthNarrow:widthWide:height:securityLevel:dataColumns:mode:rowsToEncode:"), nsData, xPos, yPos, widthNarrow, widthWide, height, securityLevel, dataColumns, mode, rowsToEncode);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_char_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeCodaBlock:xPos:yPos:widthNarrow:widthWide:height:securityLevel:dataColumns:mode:rowsToEncode:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)widthNarrow, (IntPtr)widthWide, (IntPtr)height, securityLevel, (IntPtr)dataColumns, mode, (IntPtr)rowsToEncode);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_char_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeCodaBlock:xPos:yPos:widthNarrow:widthWide:height:securityLevel:dataColumns:mode:rowsToEncode:"), nsData, xPos, yPos, widthNarrow, widthWide, height, securityLevel, dataColumns, mode, rowsToEncode);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -180,9 +180,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeCode49:xPos:yPos:widthNarrow:widthWide:height:hri:startingMode:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)widthNarrow, (IntPtr)widthWide, (IntPtr)height, (IntPtr)hri, (IntPtr)startingMode, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeCode49:xPos:yPos:widthNarrow:widthWide:height:hri:startingMode:rotation:"), nsData, xPos, yPos, widthNarrow, widthWide, height, hri, startingMode, rotation);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeCode49:xPos:yPos:widthNarrow:widthWide:height:hri:startingMode:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)widthNarrow, (IntPtr)widthWide, (IntPtr)height, (IntPtr)hri, (IntPtr)startingMode, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeCode49:xPos:yPos:widthNarrow:widthWide:height:hri:startingMode:rotation:"), nsData, xPos, yPos, widthNarrow, widthWide, height, hri, startingMode, rotation);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -196,9 +196,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr(Handle, Selector.GetHandle("drawBarcodeDataMatrix:xPos:yPos:size:reverse:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)size, reverse, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr(Handle, Selector.GetHandle("drawBarcodeDataMatrix:xPos:yPos:size:reverse:rotation:"), nsData, xPos, yPos, size, reverse, rotation);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeDataMatrix:xPos:yPos:size:reverse:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)size, reverse, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeDataMatrix:xPos:yPos:size:reverse:rotation:"), nsData, xPos, yPos, size, reverse, rotation);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -212,9 +212,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_bool_IntPtr(Handle, Selector.GetHandle("drawBarcodeIMB:xPos:yPos:hri:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, hri, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_bool_IntPtr(Handle, Selector.GetHandle("drawBarcodeIMB:xPos:yPos:hri:rotation:"), nsData, xPos, yPos, hri, rotation);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_bool_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeIMB:xPos:yPos:hri:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, hri, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_bool_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeIMB:xPos:yPos:hri:rotation:"), nsData, xPos, yPos, hri, rotation);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -228,9 +228,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeMSI:xPos:yPos:widthNarrow:widthWide:height:checkDigit:printCheckDigit:hri:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)widthNarrow, (IntPtr)widthWide, (IntPtr)height, (IntPtr)checkDigit, printCheckDigit, (IntPtr)hri, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeMSI:xPos:yPos:widthNarrow:widthWide:height:checkDigit:printCheckDigit:hri:rotation:"), nsData, xPos, yPos, widthNarrow, widthWide, height, checkDigit, printCheckDigit, hri, rotation);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeMSI:xPos:yPos:widthNarrow:widthWide:height:checkDigit:printCheckDigit:hri:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)widthNarrow, (IntPtr)widthWide, (IntPtr)height, (IntPtr)checkDigit, printCheckDigit, (IntPtr)hri, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeMSI:xPos:yPos:widthNarrow:widthWide:height:checkDigit:printCheckDigit:hri:rotation:"), nsData, xPos, yPos, widthNarrow, widthWide, height, checkDigit, printCheckDigit, hri, rotation);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -244,9 +244,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeMaxiCode:xPos:yPos:mode:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)mode);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeMaxiCode:xPos:yPos:mode:"), nsData, xPos, yPos, mode);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeMaxiCode:xPos:yPos:mode:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)mode);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeMaxiCode:xPos:yPos:mode:"), nsData, xPos, yPos, mode);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -260,9 +260,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeMicroPDF:xPos:yPos:moduleWidth:height:mode:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)moduleWidth, (IntPtr)height, (IntPtr)mode, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeMicroPDF:xPos:yPos:moduleWidth:height:mode:rotation:"), nsData, xPos, yPos, moduleWidth, height, mode, rotation);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeMicroPDF:xPos:yPos:moduleWidth:height:mode:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)moduleWidth, (IntPtr)height, (IntPtr)mode, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeMicroPDF:xPos:yPos:moduleWidth:height:mode:rotation:"), nsData, xPos, yPos, moduleWidth, height, mode, rotation);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -276,9 +276,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodePDF417:xPos:yPos:maximumRowCount:maximumColumnCount:errorCorrectionLevel:dataCompressionMethod:hri:startPosition:moduleWidth:barHeight:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)maximumRowCount, (IntPtr)maximumColumnCount, (IntPtr)errorCorrectionLevel, (IntPtr)dataCompressionMethod, hri, (IntPtr)startPosition, (IntPtr)moduleWidth, (IntPtr)barHeight, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodePDF417:xPos:yPos:maximumRowCount:maximumColumnCount:errorCorrectionLevel:dataCompressionMethod:hri:startPosition:moduleWidth:barHeight:rotation:"), nsData, xPos, yPos, maximumRowCount, maximumColumnCount, errorCorrectionLevel, dataCompressionMethod, hri, startPosition, moduleWidth, barHeight, rotation);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodePDF417:xPos:yPos:maximumRowCount:maximumColumnCount:errorCorrectionLevel:dataCompressionMethod:hri:startPosition:moduleWidth:barHeight:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)maximumRowCount, (IntPtr)maximumColumnCount, (IntPtr)errorCorrectionLevel, (IntPtr)dataCompressionMethod, hri, (IntPtr)startPosition, (IntPtr)moduleWidth, (IntPtr)barHeight, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodePDF417:xPos:yPos:maximumRowCount:maximumColumnCount:errorCorrectionLevel:dataCompressionMethod:hri:startPosition:moduleWidth:barHeight:rotation:"), nsData, xPos, yPos, maximumRowCount, maximumColumnCount, errorCorrectionLevel, dataCompressionMethod, hri, startPosition, moduleWidth, barHeight, rotation);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -292,9 +292,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodePlessey:xPos:yPos:widthNarrow:widthWide:height:printCheckDigit:hri:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)widthNarrow, (IntPtr)widthWide, (IntPtr)height, printCheckDigit, (IntPtr)hri, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodePlessey:xPos:yPos:widthNarrow:widthWide:height:printCheckDigit:hri:rotation:"), nsData, xPos, yPos, widthNarrow, widthWide, height, printCheckDigit, hri, rotation);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodePlessey:xPos:yPos:widthNarrow:widthWide:height:printCheckDigit:hri:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)widthNarrow, (IntPtr)widthWide, (IntPtr)height, printCheckDigit, (IntPtr)hri, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodePlessey:xPos:yPos:widthNarrow:widthWide:height:printCheckDigit:hri:rotation:"), nsData, xPos, yPos, widthNarrow, widthWide, height, printCheckDigit, hri, rotation);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -308,9 +308,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeQRCode:xPos:yPos:size:model:eccLevel:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)size, (IntPtr)model, (IntPtr)eccLevel, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeQRCode:xPos:yPos:size:model:eccLevel:rotation:"), nsData, xPos, yPos, size, model, eccLevel, rotation);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeQRCode:xPos:yPos:size:model:eccLevel:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)size, (IntPtr)model, (IntPtr)eccLevel, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeQRCode:xPos:yPos:size:model:eccLevel:rotation:"), nsData, xPos, yPos, size, model, eccLevel, rotation);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -324,9 +324,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeRSS:xPos:yPos:barcodeType:magnification:separatorHeight:height:segmentWidth:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)barcodeType, (IntPtr)magnification, (IntPtr)separatorHeight, (IntPtr)height, (IntPtr)segmentWidth, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeRSS:xPos:yPos:barcodeType:magnification:separatorHeight:height:segmentWidth:rotation:"), nsData, xPos, yPos, barcodeType, magnification, separatorHeight, height, segmentWidth, rotation);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeRSS:xPos:yPos:barcodeType:magnification:separatorHeight:height:segmentWidth:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)barcodeType, (IntPtr)magnification, (IntPtr)separatorHeight, (IntPtr)height, (IntPtr)segmentWidth, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeRSS:xPos:yPos:barcodeType:magnification:separatorHeight:height:segmentWidth:rotation:"), nsData, xPos, yPos, barcodeType, magnification, separatorHeight, height, segmentWidth, rotation);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -340,9 +340,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeTLC39:xPos:yPos:widthNarrow:widthWide:height:rowHeightOfMicroPDF417:narrowWidthOfMicroPDF417:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)widthNarrow, (IntPtr)widthWide, (IntPtr)height, (IntPtr)rowHeightOfMicroPDF417, (IntPtr)narrowWidthOfMicroPDF417, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBarcodeTLC39:xPos:yPos:widthNarrow:widthWide:height:rowHeightOfMicroPDF417:narrowWidthOfMicroPDF417:rotation:"), nsData, xPos, yPos, widthNarrow, widthWide, height, rowHeightOfMicroPDF417, narrowWidthOfMicroPDF417, rotation);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeTLC39:xPos:yPos:widthNarrow:widthWide:height:rowHeightOfMicroPDF417:narrowWidthOfMicroPDF417:rotation:"), nsData, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)widthNarrow, (IntPtr)widthWide, (IntPtr)height, (IntPtr)rowHeightOfMicroPDF417, (IntPtr)narrowWidthOfMicroPDF417, (IntPtr)rotation);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBarcodeTLC39:xPos:yPos:widthNarrow:widthWide:height:rowHeightOfMicroPDF417:narrowWidthOfMicroPDF417:rotation:"), nsData, xPos, yPos, widthNarrow, widthWide, height, rowHeightOfMicroPDF417, narrowWidthOfMicroPDF417, rotation);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -360,9 +360,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsBase64String = CFString.CreateNative(base64String);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBase64Image:xPos:yPos:width:threshold:ditheringType:compressType:"), nsBase64String, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)threshold, (IntPtr)ditheringType, (IntPtr)compressType);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawBase64Image:xPos:yPos:width:threshold:ditheringType:compressType:"), nsBase64String, xPos, yPos, width, threshold, ditheringType, compressType);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBase64Image:xPos:yPos:width:threshold:ditheringType:compressType:"), nsBase64String, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)threshold, (IntPtr)ditheringType, (IntPtr)compressType);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawBase64Image:xPos:yPos:width:threshold:ditheringType:compressType:"), nsBase64String, xPos, yPos, width, threshold, ditheringType, compressType);
 			CFString.ReleaseNative(nsBase64String);
 			return result;
 		}
@@ -377,9 +377,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_char_IntPtr(Handle, Selector.GetHandle("drawBlock:startPosY:endPosX:endPosY:option:thickness:"), (IntPtr)startPosX, (IntPtr)startPosY, (IntPtr)endPosX, (IntPtr)endPosY, option, (IntPtr)thickness);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_char_IntPtr(Handle, Selector.GetHandle("drawBlock:startPosY:endPosX:endPosY:option:thickness:"), startPosX, startPosY, endPosX, endPosY, option, thickness);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_char_IntPtr(SuperHandle, Selector.GetHandle("drawBlock:startPosY:endPosX:endPosY:option:thickness:"), (IntPtr)startPosX, (IntPtr)startPosY, (IntPtr)endPosX, (IntPtr)endPosY, option, (IntPtr)thickness);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_char_IntPtr(SuperHandle, Selector.GetHandle("drawBlock:startPosY:endPosX:endPosY:option:thickness:"), startPosX, startPosY, endPosX, endPosY, option, thickness);
 			return result;
 		}
 
@@ -393,9 +393,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawCircle:startPosY:size:multiplier:"), (IntPtr)startPosX, (IntPtr)startPosY, (IntPtr)size, (IntPtr)multiplier);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawCircle:startPosY:size:multiplier:"), startPosX, startPosY, size, multiplier);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawCircle:startPosY:size:multiplier:"), (IntPtr)startPosX, (IntPtr)startPosY, (IntPtr)size, (IntPtr)multiplier);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawCircle:startPosY:size:multiplier:"), startPosX, startPosY, size, multiplier);
 			return result;
 		}
 
@@ -408,9 +408,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr imageHandle = image.GetNonNullHandle(nameof(image));
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawImage:xPos:yPos:width:"), imageHandle, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawImage:xPos:yPos:width:"), imageHandle, xPos, yPos, width);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawImage:xPos:yPos:width:"), imageHandle, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawImage:xPos:yPos:width:"), imageHandle, xPos, yPos, width);
 			return result;
 		}
 
@@ -426,9 +426,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr imageHandle = image.GetNonNullHandle(nameof(image));
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(Handle, Selector.GetHandle("drawImage:xPos:yPos:width:brightness:isDithering:isCompress:"), imageHandle, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)brightness, isDithering, isCompress);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(Handle, Selector.GetHandle("drawImage:xPos:yPos:width:brightness:isDithering:isCompress:"), imageHandle, xPos, yPos, width, brightness, isDithering, isCompress);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(SuperHandle, Selector.GetHandle("drawImage:xPos:yPos:width:brightness:isDithering:isCompress:"), imageHandle, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)brightness, isDithering, isCompress);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(SuperHandle, Selector.GetHandle("drawImage:xPos:yPos:width:brightness:isDithering:isCompress:"), imageHandle, xPos, yPos, width, brightness, isDithering, isCompress);
 			return result;
 		}
 
@@ -439,9 +439,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr imageHandle = image.GetNonNullHandle(nameof(image));
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool(Handle, Selector.GetHandle("drawImage:xPos:yPos:width:brightness:compressType:isDithering:"), imageHandle, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)brightness, (IntPtr)compressType, isDithering);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool(Handle, Selector.GetHandle("drawImage:xPos:yPos:width:brightness:compressType:isDithering:"), imageHandle, xPos, yPos, width, brightness, compressType, isDithering);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool(SuperHandle, Selector.GetHandle("drawImage:xPos:yPos:width:brightness:compressType:isDithering:"), imageHandle, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)brightness, (IntPtr)compressType, isDithering);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool(SuperHandle, Selector.GetHandle("drawImage:xPos:yPos:width:brightness:compressType:isDithering:"), imageHandle, xPos, yPos, width, brightness, compressType, isDithering);
 			return result;
 		}
 
@@ -457,9 +457,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr imageHandle = image.GetNonNullHandle(nameof(image));
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawImage:xPos:yPos:width:threshold:ditheringType:compressType:"), imageHandle, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)threshold, (IntPtr)ditheringType, (IntPtr)compressType);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawImage:xPos:yPos:width:threshold:ditheringType:compressType:"), imageHandle, xPos, yPos, width, threshold, ditheringType, compressType);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawImage:xPos:yPos:width:threshold:ditheringType:compressType:"), imageHandle, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)threshold, (IntPtr)ditheringType, (IntPtr)compressType);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawImage:xPos:yPos:width:threshold:ditheringType:compressType:"), imageHandle, xPos, yPos, width, threshold, ditheringType, compressType);
 			return result;
 		}
 
@@ -476,9 +476,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsFilePath = CFString.CreateNative(filePath);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(Handle, Selector.GetHandle("drawImageFile:xPos:yPos:width:brightness:isDithering:isCompress:"), nsFilePath, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)brightness, isDithering, isCompress);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(Handle, Selector.GetHandle("drawImageFile:xPos:yPos:width:brightness:isDithering:isCompress:"), nsFilePath, xPos, yPos, width, brightness, isDithering, isCompress);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(SuperHandle, Selector.GetHandle("drawImageFile:xPos:yPos:width:brightness:isDithering:isCompress:"), nsFilePath, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)brightness, isDithering, isCompress);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(SuperHandle, Selector.GetHandle("drawImageFile:xPos:yPos:width:brightness:isDithering:isCompress:"), nsFilePath, xPos, yPos, width, brightness, isDithering, isCompress);
 			CFString.ReleaseNative(nsFilePath);
 			return result;
 		}
@@ -492,9 +492,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsFilePath = CFString.CreateNative(filePath);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool(Handle, Selector.GetHandle("drawImageFile:xPos:yPos:width:brightness:compressType:isDithering:"), nsFilePath, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)brightness, (IntPtr)compressType, isDithering);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool(Handle, Selector.GetHandle("drawImageFile:xPos:yPos:width:brightness:compressType:isDithering:"), nsFilePath, xPos, yPos, width, brightness, compressType, isDithering);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool(SuperHandle, Selector.GetHandle("drawImageFile:xPos:yPos:width:brightness:compressType:isDithering:"), nsFilePath, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)brightness, (IntPtr)compressType, isDithering);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool(SuperHandle, Selector.GetHandle("drawImageFile:xPos:yPos:width:brightness:compressType:isDithering:"), nsFilePath, xPos, yPos, width, brightness, compressType, isDithering);
 			CFString.ReleaseNative(nsFilePath);
 			return result;
 		}
@@ -512,9 +512,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsFilename = CFString.CreateNative(filename);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawImageFile:xPos:yPos:width:threshold:ditheringType:compressType:"), nsFilename, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)threshold, (IntPtr)ditheringType, (IntPtr)compressType);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawImageFile:xPos:yPos:width:threshold:ditheringType:compressType:"), nsFilename, xPos, yPos, width, threshold, ditheringType, compressType);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawImageFile:xPos:yPos:width:threshold:ditheringType:compressType:"), nsFilename, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)threshold, (IntPtr)ditheringType, (IntPtr)compressType);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawImageFile:xPos:yPos:width:threshold:ditheringType:compressType:"), nsFilename, xPos, yPos, width, threshold, ditheringType, compressType);
 			CFString.ReleaseNative(nsFilename);
 			return result;
 		}
@@ -532,9 +532,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsBase64String = CFString.CreateNative(base64String);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(Handle, Selector.GetHandle("drawImageWithBase64:xPos:yPos:width:brightness:isDithering:isCompress:"), nsBase64String, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)brightness, isDithering, isCompress);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(Handle, Selector.GetHandle("drawImageWithBase64:xPos:yPos:width:brightness:isDithering:isCompress:"), nsBase64String, xPos, yPos, width, brightness, isDithering, isCompress);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(SuperHandle, Selector.GetHandle("drawImageWithBase64:xPos:yPos:width:brightness:isDithering:isCompress:"), nsBase64String, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)brightness, isDithering, isCompress);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool(SuperHandle, Selector.GetHandle("drawImageWithBase64:xPos:yPos:width:brightness:isDithering:isCompress:"), nsBase64String, xPos, yPos, width, brightness, isDithering, isCompress);
 			CFString.ReleaseNative(nsBase64String);
 			return result;
 		}
@@ -548,9 +548,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsBase64String = CFString.CreateNative(base64String);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool(Handle, Selector.GetHandle("drawImageWithBase64:xPos:yPos:width:brightness:compressType:isDithering:"), nsBase64String, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)brightness, (IntPtr)compressType, isDithering);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool(Handle, Selector.GetHandle("drawImageWithBase64:xPos:yPos:width:brightness:compressType:isDithering:"), nsBase64String, xPos, yPos, width, brightness, compressType, isDithering);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool(SuperHandle, Selector.GetHandle("drawImageWithBase64:xPos:yPos:width:brightness:compressType:isDithering:"), nsBase64String, (IntPtr)xPos, (IntPtr)yPos, (IntPtr)width, (IntPtr)brightness, (IntPtr)compressType, isDithering);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_bool(SuperHandle, Selector.GetHandle("drawImageWithBase64:xPos:yPos:width:brightness:compressType:isDithering:"), nsBase64String, xPos, yPos, width, brightness, compressType, isDithering);
 			CFString.ReleaseNative(nsBase64String);
 			return result;
 		}
@@ -568,9 +568,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsFilename = CFString.CreateNative(filename);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawPDFFile:posX:posY:width:pageNumber:threshold:ditheringType:compressType:"), nsFilename, (IntPtr)posX, (IntPtr)posY, (IntPtr)width, (IntPtr)pageNumber, (IntPtr)threshold, (IntPtr)ditheringType, (IntPtr)compressType);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("drawPDFFile:posX:posY:width:pageNumber:threshold:ditheringType:compressType:"), nsFilename, posX, posY, width, pageNumber, threshold, ditheringType, compressType);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawPDFFile:posX:posY:width:pageNumber:threshold:ditheringType:compressType:"), nsFilename, (IntPtr)posX, (IntPtr)posY, (IntPtr)width, (IntPtr)pageNumber, (IntPtr)threshold, (IntPtr)ditheringType, (IntPtr)compressType);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("drawPDFFile:posX:posY:width:pageNumber:threshold:ditheringType:compressType:"), nsFilename, posX, posY, width, pageNumber, threshold, ditheringType, compressType);
 			CFString.ReleaseNative(nsFilename);
 			return result;
 		}
@@ -588,9 +588,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_char_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool_bool_IntPtr(Handle, Selector.GetHandle("drawTextDeviceFont:xPos:yPos:fontSelection:fontWidth:fontHeight:rightSpace:rotation:reverse:bold:rightToLeft:alignment:"), nsData, (IntPtr)xPos, (IntPtr)yPos, fontSelection, (IntPtr)fontWidth, (IntPtr)fontHeight, (IntPtr)rightSpace, (IntPtr)rotation, reverse, bold, rightToLeft, (IntPtr)alignment);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_char_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool_bool_IntPtr(Handle, Selector.GetHandle("drawTextDeviceFont:xPos:yPos:fontSelection:fontWidth:fontHeight:rightSpace:rotation:reverse:bold:rightToLeft:alignment:"), nsData, xPos, yPos, fontSelection, fontWidth, fontHeight, rightSpace, rotation, reverse, bold, rightToLeft, alignment);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_char_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool_bool_IntPtr(SuperHandle, Selector.GetHandle("drawTextDeviceFont:xPos:yPos:fontSelection:fontWidth:fontHeight:rightSpace:rotation:reverse:bold:rightToLeft:alignment:"), nsData, (IntPtr)xPos, (IntPtr)yPos, fontSelection, (IntPtr)fontWidth, (IntPtr)fontHeight, (IntPtr)rightSpace, (IntPtr)rotation, reverse, bold, rightToLeft, (IntPtr)alignment);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_char_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool_bool_IntPtr(SuperHandle, Selector.GetHandle("drawTextDeviceFont:xPos:yPos:fontSelection:fontWidth:fontHeight:rightSpace:rotation:reverse:bold:rightToLeft:alignment:"), nsData, xPos, yPos, fontSelection, fontWidth, fontHeight, rightSpace, rotation, reverse, bold, rightToLeft, alignment);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -608,9 +608,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_char_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool_bool_bool_IntPtr(Handle, Selector.GetHandle("drawTextVectorFont:xPos:yPos:fontSelection:fontWidth:fontHeight:rightSpace:rotation:reverse:bold:italic:rightToLeft:alignment:"), nsData, (IntPtr)xPos, (IntPtr)yPos, fontSelection, (IntPtr)fontWidth, (IntPtr)fontHeight, (IntPtr)rightSpace, (IntPtr)rotation, reverse, bold, italic, rightToLeft, (IntPtr)alignment);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_char_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool_bool_bool_IntPtr(Handle, Selector.GetHandle("drawTextVectorFont:xPos:yPos:fontSelection:fontWidth:fontHeight:rightSpace:rotation:reverse:bold:italic:rightToLeft:alignment:"), nsData, xPos, yPos, fontSelection, fontWidth, fontHeight, rightSpace, rotation, reverse, bold, italic, rightToLeft, alignment);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_char_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool_bool_bool_IntPtr(SuperHandle, Selector.GetHandle("drawTextVectorFont:xPos:yPos:fontSelection:fontWidth:fontHeight:rightSpace:rotation:reverse:bold:italic:rightToLeft:alignment:"), nsData, (IntPtr)xPos, (IntPtr)yPos, fontSelection, (IntPtr)fontWidth, (IntPtr)fontHeight, (IntPtr)rightSpace, (IntPtr)rotation, reverse, bold, italic, rightToLeft, (IntPtr)alignment);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_char_IntPtr_IntPtr_IntPtr_IntPtr_bool_bool_bool_bool_IntPtr(SuperHandle, Selector.GetHandle("drawTextVectorFont:xPos:yPos:fontSelection:fontWidth:fontHeight:rightSpace:rotation:reverse:bold:italic:rightToLeft:alignment:"), nsData, xPos, yPos, fontSelection, fontWidth, fontHeight, rightSpace, rotation, reverse, bold, italic, rightToLeft, alignment);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}
@@ -659,8 +659,8 @@ namespace Plugin.BravoRia.iOS
 			// The native width comes back in the pointer-sized return register and is converted
 			// directly, without going through MposResult.
 			if (IsDirectBinding)
-				return (nint)ApiDefinition.Messaging.IntPtr_objc_msgSend(Handle, Selector.GetHandle("getMaxWidth"));
-			return (nint)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper(SuperHandle, Selector.GetHandle("getMaxWidth"));
+				return ApiDefinition.Messaging.IntPtr_objc_msgSend(Handle, Selector.GetHandle("getMaxWidth"));
+			return ApiDefinition.Messaging.IntPtr_objc_msgSendSuper(SuperHandle, Selector.GetHandle("getMaxWidth"));
 		}
 
 		[Export("getModelName:")]
@@ -709,8 +709,8 @@ namespace Plugin.BravoRia.iOS
 		public virtual nint GetPrinterDPI()
 		{
 			if (IsDirectBinding)
-				return (nint)ApiDefinition.Messaging.IntPtr_objc_msgSend(Handle, Selector.GetHandle("getPrinterDPI"));
-			return (nint)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper(SuperHandle, Selector.GetHandle("getPrinterDPI"));
+				return ApiDefinition.Messaging.IntPtr_objc_msgSend(Handle, Selector.GetHandle("getPrinterDPI"));
+			return ApiDefinition.Messaging.IntPtr_objc_msgSendSuper(SuperHandle, Selector.GetHandle("getPrinterDPI"));
 		}
 
 		/// <summary>
@@ -731,9 +731,9 @@ namespace Plugin.BravoRia.iOS
 				BlockLiteral* blockPtr = &block;
 				MposResult result;
 				if (IsDirectBinding)
-					result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr(Handle, Selector.GetHandle("getPrinterInformation:printerInformationBlock:"), (IntPtr)item, (IntPtr)blockPtr);
+					result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr(Handle, Selector.GetHandle("getPrinterInformation:printerInformationBlock:"), item, (IntPtr)blockPtr);
 				else
-					result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("getPrinterInformation:printerInformationBlock:"), (IntPtr)item, (IntPtr)blockPtr);
+					result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("getPrinterInformation:printerInformationBlock:"), item, (IntPtr)blockPtr);
 				return result;
 			}
 			finally
@@ -751,8 +751,8 @@ namespace Plugin.BravoRia.iOS
 		public virtual string GetStatisticsData(nint info)
 		{
 			if (IsDirectBinding)
-				return CFString.FromHandle(ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("getStatisticsData:"), (IntPtr)info));
-			return CFString.FromHandle(ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("getStatisticsData:"), (IntPtr)info));
+				return CFString.FromHandle(ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("getStatisticsData:"), info));
+			return CFString.FromHandle(ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("getStatisticsData:"), info));
 		}
 
 		[Export("getSupportedSpeeds")]
@@ -776,9 +776,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("printBuffer:"), (IntPtr)numberOfCopies);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("printBuffer:"), numberOfCopies);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("printBuffer:"), (IntPtr)numberOfCopies);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("printBuffer:"), numberOfCopies);
 			return result;
 		}
 
@@ -807,9 +807,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_bool_IntPtr(Handle, Selector.GetHandle("setAutoCutter:cuttingPeriod:"), enableAutoCutter, (IntPtr)cuttingPeriod);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_bool_IntPtr(Handle, Selector.GetHandle("setAutoCutter:cuttingPeriod:"), enableAutoCutter, cuttingPeriod);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_bool_IntPtr(SuperHandle, Selector.GetHandle("setAutoCutter:cuttingPeriod:"), enableAutoCutter, (IntPtr)cuttingPeriod);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_bool_IntPtr(SuperHandle, Selector.GetHandle("setAutoCutter:cuttingPeriod:"), enableAutoCutter, cuttingPeriod);
 			return result;
 		}
 
@@ -819,9 +819,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_bool_IntPtr(Handle, Selector.GetHandle("setBackFeedOption:stepQuantity:"), enable, (IntPtr)stepQuantity);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_bool_IntPtr(Handle, Selector.GetHandle("setBackFeedOption:stepQuantity:"), enable, stepQuantity);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_bool_IntPtr(SuperHandle, Selector.GetHandle("setBackFeedOption:stepQuantity:"), enable, (IntPtr)stepQuantity);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_bool_IntPtr(SuperHandle, Selector.GetHandle("setBackFeedOption:stepQuantity:"), enable, stepQuantity);
 			return result;
 		}
 
@@ -846,9 +846,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr(Handle, Selector.GetHandle("setCharacterset:internationalCharset:"), (IntPtr)characterset, (IntPtr)internationalCharset);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr(Handle, Selector.GetHandle("setCharacterset:internationalCharset:"), characterset, internationalCharset);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("setCharacterset:internationalCharset:"), (IntPtr)characterset, (IntPtr)internationalCharset);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("setCharacterset:internationalCharset:"), characterset, internationalCharset);
 			return result;
 		}
 
@@ -862,9 +862,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setCuttingPosition:"), (IntPtr)cuttiongPosition);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setCuttingPosition:"), cuttiongPosition);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setCuttingPosition:"), (IntPtr)cuttiongPosition);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setCuttingPosition:"), cuttiongPosition);
 			return result;
 		}
 
@@ -874,9 +874,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setDensity:"), (IntPtr)density);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setDensity:"), density);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setDensity:"), (IntPtr)density);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setDensity:"), density);
 			return result;
 		}
 
@@ -890,9 +890,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_char_IntPtr(Handle, Selector.GetHandle("setLength:gapLength:mediaType:offsetLength:"), (IntPtr)labelLength, (IntPtr)gapLength, mediaType, (IntPtr)offsetLength);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_char_IntPtr(Handle, Selector.GetHandle("setLength:gapLength:mediaType:offsetLength:"), labelLength, gapLength, mediaType, offsetLength);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_char_IntPtr(SuperHandle, Selector.GetHandle("setLength:gapLength:mediaType:offsetLength:"), (IntPtr)labelLength, (IntPtr)gapLength, mediaType, (IntPtr)offsetLength);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_char_IntPtr(SuperHandle, Selector.GetHandle("setLength:gapLength:mediaType:offsetLength:"), labelLength, gapLength, mediaType, offsetLength);
 			return result;
 		}
 
@@ -902,9 +902,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr(Handle, Selector.GetHandle("setMargin:verticalMargin:"), (IntPtr)horizontalMargin, (IntPtr)verticalMargin);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr(Handle, Selector.GetHandle("setMargin:verticalMargin:"), horizontalMargin, verticalMargin);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("setMargin:verticalMargin:"), (IntPtr)horizontalMargin, (IntPtr)verticalMargin);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("setMargin:verticalMargin:"), horizontalMargin, verticalMargin);
 			return result;
 		}
 
@@ -914,9 +914,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setOffset:"), (IntPtr)offset);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setOffset:"), offset);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setOffset:"), (IntPtr)offset);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setOffset:"), offset);
 			return result;
 		}
 
@@ -958,9 +958,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setSpeed:"), (IntPtr)speed);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setSpeed:"), speed);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setSpeed:"), (IntPtr)speed);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setSpeed:"), speed);
 			return result;
 		}
 
@@ -974,9 +974,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setTextEncoding:"), (IntPtr)textEncoding);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setTextEncoding:"), textEncoding);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setTextEncoding:"), (IntPtr)textEncoding);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setTextEncoding:"), textEncoding);
 			return result;
 		}
 
@@ -986,9 +986,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setWidth:"), (IntPtr)labelWidth);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setWidth:"), labelWidth);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setWidth:"), (IntPtr)labelWidth);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setWidth:"), labelWidth);
 			return result;
 		}
 
@@ -1035,9 +1035,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsFieldSizes = CFString.CreateNative(fieldSizes);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr(Handle, Selector.GetHandle("setEPCDataStructure:fieldSizes:"), (IntPtr)totalSize, nsFieldSizes);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr(Handle, Selector.GetHandle("setEPCDataStructure:fieldSizes:"), totalSize, nsFieldSizes);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("setEPCDataStructure:fieldSizes:"), (IntPtr)totalSize, nsFieldSizes);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("setEPCDataStructure:fieldSizes:"), totalSize, nsFieldSizes);
 			CFString.ReleaseNative(nsFieldSizes);
 			return result;
 		}
@@ -1082,9 +1082,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setRFIDPosition:"), (IntPtr)transPosition);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setRFIDPosition:"), transPosition);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setRFIDPosition:"), (IntPtr)transPosition);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setRFIDPosition:"), transPosition);
 			return result;
 		}
 
@@ -1098,9 +1098,9 @@ namespace Plugin.BravoRia.iOS
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("setupRFID:numberOfRetries:numberOfLabel:radioPower:"), (IntPtr)rfidType, (IntPtr)numberOfRetries, (IntPtr)numberOfLabel, (IntPtr)radioPower);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("setupRFID:numberOfRetries:numberOfLabel:radioPower:"), rfidType, numberOfRetries, numberOfLabel, radioPower);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("setupRFID:numberOfRetries:numberOfLabel:radioPower:"), (IntPtr)rfidType, (IntPtr)numberOfRetries, (IntPtr)numberOfLabel, (IntPtr)radioPower);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("setupRFID:numberOfRetries:numberOfLabel:radioPower:"), rfidType, numberOfRetries, numberOfLabel, radioPower);
 			return result;
 		}
 
@@ -1119,9 +1119,9 @@ namespace Plugin.BravoRia.iOS
 			IntPtr nsData = CFString.CreateNative(data);
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("writeRFID:startingBlockNumber:dataLength:data:"), (IntPtr)dataType, (IntPtr)startingBlockNumber, (IntPtr)dataLength, nsData);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr(Handle, Selector.GetHandle("writeRFID:startingBlockNumber:dataLength:data:"), dataType, startingBlockNumber, dataLength, nsData);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("writeRFID:startingBlockNumber:dataLength:data:"), (IntPtr)dataType, (IntPtr)startingBlockNumber, (IntPtr)dataLength, nsData);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr_IntPtr_IntPtr_IntPtr(SuperHandle, Selector.GetHandle("writeRFID:startingBlockNumber:dataLength:data:"), dataType, startingBlockNumber, dataLength, nsData);
 			CFString.ReleaseNative(nsData);
 			return result;
 		}

@@ -151,11 +151,11 @@ namespace Plugin.BravoRia.iOS
         {
             if (IsDirectBinding)
             {
-                return (nint)Messaging.IntPtr_objc_msgSend(this.Handle, Selector.GetHandle("checkPrinterStatus"));
+                return Messaging.IntPtr_objc_msgSend(this.Handle, Selector.GetHandle("checkPrinterStatus"));
             }
             else
             {
-                return (nint)Messaging.IntPtr_objc_msgSendSuper(this.SuperHandle, Selector.GetHandle("checkPrinterStatus"));
+                return Messaging.IntPtr_objc_msgSendSuper(this.SuperHandle, Selector.GetHandle("checkPrinterStatus"));
             }
         }
 
@@ -1316,11 +1316,11 @@ namespace Plugin.BravoRia.iOS
         {
             if (IsDirectBinding)
             {
-                return (nint)Messaging.IntPtr_objc_msgSend(this.Handle, Selector.GetHandle("checkBattStatus"));
+                return Messaging.IntPtr_objc_msgSend(this.Handle, Selector.GetHandle("checkBattStatus"));
             }
             else
             {
-                return (nint)Messaging.IntPtr_objc_msgSendSuper(this.SuperHandle, Selector.GetHandle("checkBattStatus"));
+                return Messaging.IntPtr_objc_msgSendSuper(this.SuperHandle, Selector.GetHandle("checkBattStatus"));
             }
         }
 

@@ -66,9 +66,9 @@ namespace Plugin.BravoRia.iOS
 			if (IsDirectBinding) {
 				// The native result is converted to a managed MPosDeviceInfo array; the interface
 				// type is passed through unchanged as a native integer.
-				return CFArray.ArrayFromHandle<MPosDeviceInfo>(Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("getDeviceList:"), (IntPtr) intefaceType));
+				return CFArray.ArrayFromHandle<MPosDeviceInfo>(Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("getDeviceList:"), intefaceType));
 			} else {
-				return CFArray.ArrayFromHandle<MPosDeviceInfo>(Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("getDeviceList:"), (IntPtr) intefaceType));
+				return CFArray.ArrayFromHandle<MPosDeviceInfo>(Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("getDeviceList:"), intefaceType));
 			}
 		}
 		[Export ("refreshBluetoothDevicesList:")]
@@ -100,9 +100,9 @@ namespace Plugin.BravoRia.iOS
 			if (IsDirectBinding) {
 				// Only the status is returned; the devices found are read back afterwards through
 				// GetDeviceList with the same interface type.
-				ret = (MposResult)(long) Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("refreshDeviceList:"), (IntPtr) intefaceType);
+				ret = (MposResult)(long) Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("refreshDeviceList:"), intefaceType);
 			} else {
-				ret = (MposResult)(long) Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("refreshDeviceList:"), (IntPtr) intefaceType);
+				ret = (MposResult)(long) Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("refreshDeviceList:"), intefaceType);
 			}
 			return ret;
 		}

@@ -78,7 +78,7 @@ namespace Plugin.BravoRia.iOS
 			var nssystemName = CFString.CreateNative (systemName);
 			// useDhcp, portNumber and inActivityTime go over as raw native integers in selector
 			// order, so swapping arguments compiles but sends wrong values.
-			var ret = (MposResult)(long) Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("setNetworkInfo:ipAddress:subnetMask:gateway:useDhcp:portNumber:inactivityTime:systemName:"), target__handle__, nsipAddress, nssubnetMask, nsgateway, (IntPtr) useDhcp, (IntPtr) portNumber, (IntPtr) inActivityTime, nssystemName);
+			var ret = (MposResult)(long) Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("setNetworkInfo:ipAddress:subnetMask:gateway:useDhcp:portNumber:inactivityTime:systemName:"), target__handle__, nsipAddress, nssubnetMask, nsgateway, useDhcp, portNumber, inActivityTime, nssystemName);
 			// The four native strings are freed only after the send returns; an exception in the
 			// call leaves them unreleased.
 			CFString.ReleaseNative (nsipAddress);

@@ -852,19 +852,15 @@ namespace Plugin.BravoRia.iOS
 			return result;
 		}
 
-		/// <summary>
-		/// The parameter name is used as it stands. Only its position in the selector matters to
-		/// the native call.
-		/// </summary>
 		[Export("setCuttingPosition:")]
 		[BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public virtual MposResult SetCuttingPosition(nint cuttiongPosition)
+		public virtual MposResult SetCuttingPosition(nint cuttingPosition)
 		{
 			MposResult result;
 			if (IsDirectBinding)
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setCuttingPosition:"), cuttiongPosition);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSend_IntPtr(Handle, Selector.GetHandle("setCuttingPosition:"), cuttingPosition);
 			else
-				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setCuttingPosition:"), cuttiongPosition);
+				result = (MposResult)(long)ApiDefinition.Messaging.IntPtr_objc_msgSendSuper_IntPtr(SuperHandle, Selector.GetHandle("setCuttingPosition:"), cuttingPosition);
 			return result;
 		}
 

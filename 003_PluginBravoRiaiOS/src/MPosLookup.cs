@@ -61,14 +61,14 @@ namespace Plugin.BravoRia.iOS
 
 		[Export ("getDeviceList:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public unsafe virtual MPosDeviceInfo[] GetDeviceList (nint intefaceType)
+		public unsafe virtual MPosDeviceInfo[] GetDeviceList (nint interfaceType)
 		{
 			if (IsDirectBinding) {
 				// The native result is converted to a managed MPosDeviceInfo array; the interface
 				// type is passed through unchanged as a native integer.
-				return CFArray.ArrayFromHandle<MPosDeviceInfo>(Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("getDeviceList:"), intefaceType));
+				return CFArray.ArrayFromHandle<MPosDeviceInfo>(Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("getDeviceList:"), interfaceType));
 			} else {
-				return CFArray.ArrayFromHandle<MPosDeviceInfo>(Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("getDeviceList:"), intefaceType));
+				return CFArray.ArrayFromHandle<MPosDeviceInfo>(Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("getDeviceList:"), interfaceType));
 			}
 		}
 		[Export ("refreshBluetoothDevicesList:")]
@@ -94,15 +94,15 @@ namespace Plugin.BravoRia.iOS
 		}
 		[Export ("refreshDeviceList:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public unsafe virtual MposResult RefreshDeviceList (nint intefaceType)
+		public unsafe virtual MposResult RefreshDeviceList (nint interfaceType)
 		{
 			MposResult ret;
 			if (IsDirectBinding) {
 				// Only the status is returned; the devices found are read back afterwards through
 				// GetDeviceList with the same interface type.
-				ret = (MposResult)(long) Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("refreshDeviceList:"), intefaceType);
+				ret = (MposResult)(long) Messaging.IntPtr_objc_msgSend_IntPtr (this.Handle, Selector.GetHandle ("refreshDeviceList:"), interfaceType);
 			} else {
-				ret = (MposResult)(long) Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("refreshDeviceList:"), intefaceType);
+				ret = (MposResult)(long) Messaging.IntPtr_objc_msgSendSuper_IntPtr (this.SuperHandle, Selector.GetHandle ("refreshDeviceList:"), interfaceType);
 			}
 			return ret;
 		}

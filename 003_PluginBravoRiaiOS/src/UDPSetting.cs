@@ -57,7 +57,7 @@ namespace Plugin.BravoRia.iOS
 		}
 		[Export ("setNetworkInfo:ipAddress:subnetMask:gateway:useDhcp:portNumber:inactivityTime:systemName:")]
 		[BindingImpl (BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
-		public unsafe static MposResult SetNetworkInfo (MPosDeviceInfo target, string ipAddress, string subnetMask, string gateway, nint useDhcp, nint portNumber, nint inActivityTime, string systemName)
+		public unsafe static MposResult SetNetworkInfo (MPosDeviceInfo target, string ipAddress, string subnetMask, string gateway, nint useDhcp, nint portNumber, nint inactivityTime, string systemName)
 		{
 			// Throws ArgumentNullException for a null target before any native strings are
 			// allocated.
@@ -76,9 +76,9 @@ namespace Plugin.BravoRia.iOS
 			var nssubnetMask = CFString.CreateNative (subnetMask);
 			var nsgateway = CFString.CreateNative (gateway);
 			var nssystemName = CFString.CreateNative (systemName);
-			// useDhcp, portNumber and inActivityTime go over as raw native integers in selector
+			// useDhcp, portNumber and inactivityTime go over as raw native integers in selector
 			// order, so swapping arguments compiles but sends wrong values.
-			var ret = (MposResult)(long) Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("setNetworkInfo:ipAddress:subnetMask:gateway:useDhcp:portNumber:inactivityTime:systemName:"), target__handle__, nsipAddress, nssubnetMask, nsgateway, useDhcp, portNumber, inActivityTime, nssystemName);
+			var ret = (MposResult)(long) Messaging.IntPtr_objc_msgSend_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr_IntPtr (class_ptr, Selector.GetHandle ("setNetworkInfo:ipAddress:subnetMask:gateway:useDhcp:portNumber:inactivityTime:systemName:"), target__handle__, nsipAddress, nssubnetMask, nsgateway, useDhcp, portNumber, inactivityTime, nssystemName);
 			// The four native strings are freed only after the send returns; an exception in the
 			// call leaves them unreleased.
 			CFString.ReleaseNative (nsipAddress);

@@ -656,7 +656,7 @@ namespace Plugin.BravoRia.iOS
 		[BindingImpl(BindingImplOptions.GeneratedCode | BindingImplOptions.Optimizable)]
 		public virtual nint GetMaxWidth()
 		{
-			// The native width comes back in the pointer-sized return register and is converted
+			// The native width comes back in the pointer-sized return register and is returned
 			// directly, without going through MposResult.
 			if (IsDirectBinding)
 				return ApiDefinition.Messaging.IntPtr_objc_msgSend(Handle, Selector.GetHandle("getMaxWidth"));

@@ -14,7 +14,7 @@ namespace Plugin.BravoRia
 			case MPosDeviceType.Config:
 				return new MPosDeviceConfigImplementation (deviceType);
 			case MPosDeviceType.DallasKey:
-				return new MPosDeviceDallaskeyImplementation (deviceType);
+				return new MPosDeviceDallasKeyImplementation (deviceType);
 			case MPosDeviceType.HID:
 				return new MPosDeviceHIDImplementation (deviceType);
 			case MPosDeviceType.MSR:

@@ -6,7 +6,7 @@ namespace Plugin.BravoRia
     /// <summary>
     /// Dallas key implementation.
     /// </summary>
-    internal class MPosDeviceDallaskeyImplementation : MPosControllerDallasKey, MPosControllerDevices
+    internal class MPosDeviceDallasKeyImplementation : MPosControllerDallasKey, MPosControllerDevices
     {
         /// <summary>
         /// Native iOS Dallas key object that receives every call; incoming key data arrives through
@@ -71,7 +71,7 @@ namespace Plugin.BravoRia
         }
 
         /// <param name="deviceType">Device type.</param>
-        public MPosDeviceDallaskeyImplementation (MPosDeviceType deviceType)
+        public MPosDeviceDallasKeyImplementation (MPosDeviceType deviceType)
         {
             IsOpen = false;
             DeviceID = 0;

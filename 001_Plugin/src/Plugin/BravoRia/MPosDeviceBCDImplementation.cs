@@ -265,11 +265,11 @@ namespace Plugin.BravoRia
         /// <returns>0 : success, other value(s) : failure</returns>
         public Task<int> directIO(byte[] data)
         {
-            // A null buffer returns 1004 without calling the controller. The same code is used
+            // A null buffer returns E_ILLEGAL without calling the controller. The same code is used
             // below for missing strings, images and paths.
             if (data == null)
             {
-                return Task.Run(() => 1004);
+                return Task.Run(() => (int)MPosReturnCodes.E_ILLEGAL);
             }
 
             // Concatenating a byte[] logs its type name, not its contents. The length is the
@@ -286,12 +286,12 @@ namespace Plugin.BravoRia
         #region BCD Printer
         Task<int> Abstractions.MPosControllerBCD.displayString(string data, int codePage, int internationalChracterSet, int line)
         {
-            // Both null and "" are rejected with 1004. Whitespace-only text is sent on to the
+            // Both null and "" are rejected with E_ILLEGAL. Whitespace-only text is sent on to the
             // device.
             if (string.IsNullOrEmpty(data))
             {
                 MPosDebug.WriteLine("PrinterImplementation displayString : Data is empty");
-                return Task.Run(() => 1004);
+                return Task.Run(() => (int)MPosReturnCodes.E_ILLEGAL);
             }
             MPosDebug.WriteLine("PrinterImplementation displayString : data = " + data + ", data.Length = " + data.Length);
 
@@ -324,7 +324,7 @@ namespace Plugin.BravoRia
             {
                 return Task.Run(() => {
                     MPosDebug.WriteLine("PrinterImplementation storeimage : bitMap object is NULL");
-                    return 1004;
+                    return (int)MPosReturnCodes.E_ILLEGAL;
                 });
             }
             MPosDebug.WriteLine("PrinterImplementation storeimage : width: " + width + "imageNumber: " + imageNumber);
@@ -350,7 +350,7 @@ namespace Plugin.BravoRia
             {
                 return Task.Run(() => {
                     MPosDebug.WriteLine("PrinterImplementation storeimageFile : filePath is not given");
-                    return 1004;
+                    return (int)MPosReturnCodes.E_ILLEGAL;
                 });
             }
             MPosDebug.WriteLine("PrinterImplementation storeimageFile : filepath: " + filepath + "width: " + width + "imageNumber: " + imageNumber);

@@ -209,10 +209,10 @@ namespace Plugin.BravoRia
         /// <param name="data">Data.</param>
         public Task<int> directIO (byte[] data) {
             if (data == null) {
-                // 1004 is returned for null data without calling the native layer.
+                // E_ILLEGAL is returned for null data without calling the native layer.
                 return Task.Run (() => 
                                  {
-                        return 1004;
+                        return (int)MPosReturnCodes.E_ILLEGAL;
                     });
             }
 

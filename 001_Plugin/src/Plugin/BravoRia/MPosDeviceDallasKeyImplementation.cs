@@ -274,11 +274,11 @@ namespace Plugin.BravoRia
         /// <returns>The data.</returns>
         /// <param name="data">Data.</param>
         public Task<int> directIO (byte[] data) {
-            // 1004 is returned for null data without calling the native layer.
+            // E_ILLEGAL is returned for null data without calling the native layer.
             if (data == null) {
                 return Task.Run (() => 
                                  {
-                        return 1004;
+                        return (int)MPosReturnCodes.E_ILLEGAL;
                     });
             }
 

@@ -245,12 +245,12 @@ namespace Plugin.BravoRia
         // *****************************************************************************************
         public Task<int> directIO(byte[] data)
         {
-            // A null buffer returns 1004 without reaching the native controller.
+            // A null buffer returns E_ILLEGAL without reaching the native controller.
             if (data == null)
             {
                 return Task.Run(() =>
                 {
-                    return 1004;
+                    return (int)MPosReturnCodes.E_ILLEGAL;
                 });
             }
 

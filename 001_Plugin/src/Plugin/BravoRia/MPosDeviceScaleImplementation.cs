@@ -323,8 +323,8 @@ namespace Plugin.BravoRia
 				return Task.Run(
 					() =>
 					{
-						// 1004 is returned for null data without reaching the controller.
-						return 1004;
+						// E_ILLEGAL is returned for null data without reaching the controller.
+						return (int)MPosReturnCodes.E_ILLEGAL;
 					}
 				);
 			}

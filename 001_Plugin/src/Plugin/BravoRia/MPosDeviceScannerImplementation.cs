@@ -178,8 +178,8 @@ namespace Plugin.BravoRia
 				return Task.Run(
 					() =>
 					{
-						// 1004 is returned for null input without calling the controller.
-						return 1004;
+						// E_ILLEGAL is returned for null input without calling the controller.
+						return (int)MPosReturnCodes.E_ILLEGAL;
 					}
 				);
 			}

@@ -236,8 +236,8 @@ namespace Plugin.BravoRia
         {
             if(data == null)
             {
-                // A null buffer returns 1004 without touching the device.
-                return Task.Run(() => { return 1004; });
+                // A null buffer returns E_ILLEGAL without touching the device.
+                return Task.Run(() => { return (int)MPosReturnCodes.E_ILLEGAL; });
             }
 
             MPosDebug.WriteLine("PrinterImplementation directIO : data = " + data + ", data.Length = " + data.Length);

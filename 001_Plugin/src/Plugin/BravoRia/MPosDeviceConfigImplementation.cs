@@ -104,7 +104,7 @@ namespace Plugin.BravoRia
         public Task<int> openService (uint timeout = 10) {
             MPosDebug.WriteLine ("PrinterImplementation openService : timeout = " + timeout.ToString ());
             // Uses the stored DeviceID, which is 0 after construction and after closeService.
-            int ret = (int)config.OpenService ((nint)DeviceID, (nint)(int)timeout);
+            int ret = (int)config.OpenService (DeviceID, (int)timeout);
 
             // DeviceID only takes the native id on success; after a failure it keeps the value it
             // had before the call.
@@ -133,7 +133,7 @@ namespace Plugin.BravoRia
 
             // A timeout above int.MaxValue wraps to a negative number when cast to int, for
             // example 4294967295 becomes -1.
-            int ret = (int)config.OpenService ((nint)deviceId, (nint)(int)timeout);
+            int ret = (int)config.OpenService (deviceId, (int)timeout);
             if (ret == iOS.MposControllerErrors.MPOS_SUCCESS) {
                 DeviceID = (int)config.DeviceId;
             }
@@ -237,7 +237,7 @@ namespace Plugin.BravoRia
             // Any positive mode counts as in/out transaction mode; zero and negative values do
             // not.
             TransactionModeInOut = transactionMode > 0 ? true : false;
-            int ret = (int)config.SetTransaction ((nint)transactionMode);
+            int ret = (int)config.SetTransaction (transactionMode);
             MPosDebug.WriteLine ("PrinterImplementation setTransaction : result = " + ret.ToString ());
             return Task.Run (() => 
                              {
@@ -270,7 +270,7 @@ namespace Plugin.BravoRia
         public Task<string> getBgateSerialNumber()
         {
             MPosDebug.WriteLine ("PrinterImplementation getBGateSerialNumber");
-            string serialNumber = (string)config.BgateSerialNumber;
+            string serialNumber = config.BgateSerialNumber;
             return Task.Run (() => 
                              {
                     return serialNumber;
@@ -286,7 +286,7 @@ namespace Plugin.BravoRia
         {
             MPosDebug.WriteLine ("PrinterImplementation getUSBDevice : deviceId = " + deviceId.ToString ());
 
-            string vidpid = (string)config.GetUSBDevice((nint)deviceId);
+            string vidpid = config.GetUSBDevice(deviceId);
             return Task.Run (() => 
                              {
                     return vidpid;
@@ -302,7 +302,7 @@ namespace Plugin.BravoRia
         {
             MPosDebug.WriteLine ("PrinterImplementation getCustomDevices: deviceType" + deviceType.ToString ());
 
-            string[] customDevices = (string[])config.GetCustomDevices ((iOS.MposDeviceType)deviceType);
+            string[] customDevices = config.GetCustomDevices ((iOS.MposDeviceType)deviceType);
             return Task.Run (() => 
                              {
                     // The native list is joined into a single comma-separated string, for example
@@ -319,7 +319,7 @@ namespace Plugin.BravoRia
         {
             MPosDebug.WriteLine ("PrinterImplementation getSerialConfiguration: deviceId" + deviceId.ToString ());
 
-            Foundation.NSNumber[] configurations = (Foundation.NSNumber [])config.GetSerialConfiguration((nint)deviceId);
+            Foundation.NSNumber[] configurations = config.GetSerialConfiguration(deviceId);
             // Each NSNumber is converted to int; the order of the values is the same as in the
             // native result.
             var serialConfigurations = configurations.Select (x => (int)x).ToArray ();
@@ -347,8 +347,8 @@ namespace Plugin.BravoRia
                                  + "baudRate" + baudRate.ToString () + "dataBit" + dataBit.ToString ()
                                  + "parityBit" + parityBit.ToString () + "flowControl" + flowControl.ToString ());
 
-            int ret = (int)config.SetSerialConfiguration ((nint)deviceId, (nint)baudRate, (nint)dataBit, 
-                                                          (nint)stopBit, (nint)parityBit, (nint)flowControl);
+            int ret = (int)config.SetSerialConfiguration (deviceId, baudRate, dataBit, 
+                                                          stopBit, parityBit, flowControl);
             return Task.Run (() => 
                              {
                     return ret;
@@ -402,7 +402,7 @@ namespace Plugin.BravoRia
             // thread.
             return Task.Run (() => 
                              {
-                    return config.GetSerialNumber ((nint)deviceId);
+                    return config.GetSerialNumber (deviceId);
                 });
         }
 

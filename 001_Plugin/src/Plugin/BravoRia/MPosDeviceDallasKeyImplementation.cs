@@ -141,7 +141,7 @@ namespace Plugin.BravoRia
         /// <param name="timeout">Timeout in millisecond.0 ~ MPOS_TIMEOUT_CONTINUE(-1)</param>
         public Task<int> openService (uint timeout = 10) {
             MPosDebug.WriteLine ("PrinterImplementation openService : timeout = " + timeout.ToString ());
-            int result = (int)dallasKey.OpenService ((nint)DeviceID, (nint)(int)timeout);
+            int result = (int)dallasKey.OpenService (DeviceID, (int)timeout);
             if (result == iOS.MposControllerErrors.MPOS_SUCCESS) {
                 DeviceID = (int)dallasKey.DeviceId;
                 // Removes the previous registration so that repeated opens leave only one handler.
@@ -168,7 +168,7 @@ namespace Plugin.BravoRia
         /// <param name="timeout">Timeout in millisecond.0 ~ MPOS_TIMEOUT_CONTINUE(-1)</param>
         public Task<int> openService (int deviceId, uint timeout = 10) {
             MPosDebug.WriteLine ("PrinterImplementation openService : deviceId = " + deviceId.ToString () + " timeout = " + timeout.ToString ());
-            int result = (int)dallasKey.OpenService ((nint)deviceId, (nint)(int)timeout);
+            int result = (int)dallasKey.OpenService (deviceId, (int)timeout);
             if (result == iOS.MposControllerErrors.MPOS_SUCCESS) {
                 DeviceID = (int)dallasKey.DeviceId;
                 if (DataEventObserver != null) {
@@ -259,7 +259,7 @@ namespace Plugin.BravoRia
         public Task<int> setTransaction (int transactionMode) {
             MPosDebug.WriteLine ("PrinterImplementation setTransaction : transactionMode = " + transactionMode.ToString ());
             TransactionModeInOut = transactionMode > 0 ? true : false;
-            int result = (int)dallasKey.SetTransaction ((nint)transactionMode);
+            int result = (int)dallasKey.SetTransaction (transactionMode);
             MPosDebug.WriteLine ("PrinterImplementation setTransaction : result = " + result.ToString ());
             return Task.Run (() => 
                              {

@@ -62,12 +62,12 @@ namespace Plugin.BravoRia {
 			NSNumber deviceId = (NSNumber)notification.Object;
 			// In native mode only notifications for this reader pass. In other modes they pass
 			// this check, but the DataEvent branch below still requires a matching id.
-			if ((nint)deviceId.Int32Value != msr.DeviceId && CommandMode == MPosCommandMode.NativeMode) { // for print notification using direct io echo service
+			if (deviceId.Int32Value != msr.DeviceId && CommandMode == MPosCommandMode.NativeMode) { // for print notification using direct io echo service
 				return;
 			}
 
 			if (notification.Name.CompareTo ("DataEvent") == 0) {
-				if ((nint)deviceId.Int32Value == msr.DeviceId) {
+				if (deviceId.Int32Value == msr.DeviceId) {
 					MPosDebug.WriteLine ("DeviceNotificationHandler : [" + notification.Name + "] noti id = " + deviceId +
 						", device id = " + msr.DeviceId);
 					
@@ -99,9 +99,9 @@ namespace Plugin.BravoRia {
 		public Task<int> openService (uint timeout = 10)
 		{
 			MPosDebug.WriteLine ("PrinterImplementation openService : timeout = " + timeout);
-			// The uint timeout is cast to int before nint, so values above int.MaxValue become
+			// The uint timeout is cast to int, so values above int.MaxValue become
 			// negative.
-			int result = (int)msr.OpenService ((nint)DeviceID, (nint)(int)timeout);
+			int result = (int)msr.OpenService (DeviceID, (int)timeout);
 
 			if (result == (int)MPosReturnCodes.CYROVIA_SUCCESS) {
 				DeviceID = (int)msr.DeviceId;
@@ -122,7 +122,7 @@ namespace Plugin.BravoRia {
 		public Task<int> openService (int deviceId, uint timeout = 10)
 		{
 			MPosDebug.WriteLine ("PrinterImplementation openService : deviceId = " + deviceId + " timeout = " + timeout);
-			int result = (int)msr.OpenService ((nint)deviceId, (nint)(int)timeout);
+			int result = (int)msr.OpenService (deviceId, (int)timeout);
 
 			if (result == (int)MPosReturnCodes.CYROVIA_SUCCESS) {
 				DeviceID = (int)msr.DeviceId;
@@ -194,7 +194,7 @@ namespace Plugin.BravoRia {
 			// off.
 			TransactionModeInOut = transactionMode > 0;
 
-			int result = (int)msr.SetTransaction ((nint)transactionMode);
+			int result = (int)msr.SetTransaction (transactionMode);
 			MPosDebug.WriteLine ("PrinterImplementation setTransaction : result = " + result);
 			return Task.Run (() => {
 				return result;

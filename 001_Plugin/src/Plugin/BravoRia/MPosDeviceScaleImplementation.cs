@@ -91,7 +91,7 @@ namespace Plugin.BravoRia
 
 			// In autodetect mode, notifications for other device IDs are dropped at once; in any
 			// other mode they fall through to the check below.
-			if((nint)id.Int32Value != scale.DeviceId && CommandMode == MPosCommandMode.EPOS_CMD_MODE_AUTODETECT) {
+			if(id.Int32Value != scale.DeviceId && CommandMode == MPosCommandMode.EPOS_CMD_MODE_AUTODETECT) {
 				return;
 			}
 
@@ -99,7 +99,7 @@ namespace Plugin.BravoRia
 				
 				// Only notifications whose ID matches this device reach the app, so data for
 				// another device on the same hub is never delivered.
-				if ((nint)id.Int32Value == scale.DeviceId ) {
+				if (id.Int32Value == scale.DeviceId ) {
 					
 					MPosDebug.WriteLine("DeviceNotificationHandler : [" +  notification.Name + "] noti id = " + id + ", device id = " + scale.DeviceId);
 
@@ -141,7 +141,7 @@ namespace Plugin.BravoRia
 
 			// Opens with the stored DeviceID, which is 0 after construction and after
 			// closeService.
-			int result = (int)scale.OpenService((nint)DeviceID, (nint)(int)timeout);
+			int result = (int)scale.OpenService(DeviceID, (int)timeout);
 
 			// 0 is the success code. On failure the DeviceID and the observer are left as they
 			// were.
@@ -183,7 +183,7 @@ namespace Plugin.BravoRia
 
 			// Same as the parameterless overload, except that it opens the device ID passed in
 			// rather than the stored one.
-			int result = (int)scale.OpenService((nint)deviceId, (nint)(int)timeout);
+			int result = (int)scale.OpenService(deviceId, (int)timeout);
 
 			if (result == 0) {
 				DeviceID = (int)scale.DeviceId;
@@ -299,7 +299,7 @@ namespace Plugin.BravoRia
 			// True for any mode above UNSPECIFIED. The flag is set before the native call, so it
 			// changes even if that call fails.
 			TransactionModeInOut = (transactionMode > (int)MPosTransactionMode.UNSPECIFIED) ? true : false;
-			int result = (int)scale.SetTransaction((nint)transactionMode);
+			int result = (int)scale.SetTransaction(transactionMode);
 
 			MPosDebug.WriteLine("PrinterImplementation setTransaction : result = " + result);
 

@@ -98,7 +98,7 @@ namespace Plugin.BravoRia
 
 			// In autodetect mode, notifications for other device IDs are dropped at once; in other
 			// modes they fall through to the ID check below.
-			if((nint)id.Int32Value != scanner.DeviceId && CommandMode == MPosCommandMode.EPOS_CMD_MODE_AUTODETECT) {
+			if(id.Int32Value != scanner.DeviceId && CommandMode == MPosCommandMode.EPOS_CMD_MODE_AUTODETECT) {
 				return;
 			}
 				
@@ -106,7 +106,7 @@ namespace Plugin.BravoRia
 
                 // Only data tagged with this scanner's device ID is forwarded; data for another
                 // device on the same hub is ignored.
-                if ((nint)id.Int32Value == scanner.DeviceId)
+                if (id.Int32Value == scanner.DeviceId)
                 {
                     
                     MPosDebug.WriteLine("DeviceNotificationHandler : [" +  notification.Name + "] noti id = " + id + ", device id = " + scanner.DeviceId);
@@ -221,7 +221,7 @@ namespace Plugin.BravoRia
 			MPosDebug.WriteLine("PrinterImplementation openService : timeout = " + timeout);
 
             // Opens with the stored DeviceID: 0 when new and after close.
-            int result = (int)scanner.OpenService((nint)DeviceID, (nint)(int)timeout);
+            int result = (int)scanner.OpenService(DeviceID, (int)timeout);
 
 			if (result == 0) {
                 // On success, the ID chosen by the controller replaces the requested one.
@@ -257,7 +257,7 @@ namespace Plugin.BravoRia
 
             // Same as the parameterless overload, except that it opens the given device ID rather
             // than the stored one.
-            int result = (int)scanner.OpenService((nint)deviceId, (nint)(int)timeout);
+            int result = (int)scanner.OpenService(deviceId, (int)timeout);
 
 			if (result == 0) {
                 DeviceID = (int)scanner.DeviceId;

@@ -87,12 +87,12 @@ namespace Plugin.BravoRia
             NSNumber id = (NSNumber)notification.Object;
             // In ESC/POS mode, notifications for another device id are dropped before any name
             // check, so several open devices can share the one notification name.
-            if (((Int32)id.Int32Value != usbSerial.DeviceId) && (CommandMode == MPosCommandMode.MPOS_CMD_MODE_ESCPOS))
+            if ((id.Int32Value != usbSerial.DeviceId) && (CommandMode == MPosCommandMode.MPOS_CMD_MODE_ESCPOS))
             {
                 return;
             }
 
-            else if (notification.Name.CompareTo("DataEvent") == 0 && (Int32)id.Int32Value == usbSerial.DeviceId)
+            else if (notification.Name.CompareTo("DataEvent") == 0 && id.Int32Value == usbSerial.DeviceId)
             {
                 MPosDebug.WriteLine("DeviceNotificationHandler : [" + notification.Name + "] noti id = " + id + ", device id = " + usbSerial.DeviceId);
                 foreach (var key in notification.UserInfo.Keys)
@@ -126,7 +126,7 @@ namespace Plugin.BravoRia
 
             // Opens with the stored DeviceID, which is 0 after construction and after
             // closeService.
-            int result = (int)usbSerial.OpenService((nint)DeviceID, (nint)(Int32)timeout);
+            int result = (int)usbSerial.OpenService(DeviceID, (int)timeout);
 
             if (result == 0)
             {
@@ -153,7 +153,7 @@ namespace Plugin.BravoRia
             MPosDebug.WriteLine("PrinterImplementation openService : deviceId = " + deviceId + " timeout = " + timeout);
 
             // Same as the overload above, but opens the given device id.
-            int result = (int)usbSerial.OpenService((nint)deviceId, (nint)(Int32)timeout);
+            int result = (int)usbSerial.OpenService(deviceId, (int)timeout);
 
             if (result == 0)
             {
@@ -225,7 +225,7 @@ namespace Plugin.BravoRia
 
             // Any positive mode counts as transaction mode; zero and negatives do not.
             TransactionModeInOut = (transactionMode > 0);
-            int result = (int)usbSerial.SetTransaction((nint)transactionMode);
+            int result = (int)usbSerial.SetTransaction(transactionMode);
 
             MPosDebug.WriteLine("PrinterImplementation setTransaction : result = " + result);
 

@@ -236,7 +236,7 @@ namespace Plugin.BravoRia
             MPosDebug.WriteLine ("PrinterImplementation setTransaction : transactionMode = " + transactionMode.ToString ());
             // Any positive mode counts as in/out transaction mode; zero and negative values do
             // not.
-            TransactionModeInOut = transactionMode > 0 ? true : false;
+            TransactionModeInOut = transactionMode > 0;
             int ret = (int)config.SetTransaction (transactionMode);
             MPosDebug.WriteLine ("PrinterImplementation setTransaction : result = " + ret.ToString ());
             return Task.Run (() => 

@@ -258,7 +258,7 @@ namespace Plugin.BravoRia
         /// <param name="transactionMode">transaction mode</param>
         public Task<int> setTransaction (int transactionMode) {
             MPosDebug.WriteLine ("PrinterImplementation setTransaction : transactionMode = " + transactionMode.ToString ());
-            TransactionModeInOut = transactionMode > 0 ? true : false;
+            TransactionModeInOut = transactionMode > 0;
             int result = (int)dallasKey.SetTransaction (transactionMode);
             MPosDebug.WriteLine ("PrinterImplementation setTransaction : result = " + result.ToString ());
             return Task.Run (() => 

@@ -298,7 +298,7 @@ namespace Plugin.BravoRia
 
 			// True for any mode above UNSPECIFIED. The flag is set before the native call, so it
 			// changes even if that call fails.
-			TransactionModeInOut = (transactionMode > (int)MPosTransactionMode.UNSPECIFIED) ? true : false;
+			TransactionModeInOut = transactionMode > (int)MPosTransactionMode.UNSPECIFIED;
 			int result = (int)scale.SetTransaction(transactionMode);
 
 			MPosDebug.WriteLine("PrinterImplementation setTransaction : result = " + result);

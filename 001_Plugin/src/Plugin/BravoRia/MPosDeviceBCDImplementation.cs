@@ -102,15 +102,15 @@ namespace Plugin.BravoRia
                             // Copies the NSData byte by byte into a managed array, so subscribers
                             // get a plain byte[]. An empty payload gives a zero-length array, and
                             // the event is still raised.
-                            Byte[] Data = new Byte[(int)nsData.Length];
+                            Byte[] bytes = new Byte[(int)nsData.Length];
                             for (int dataIndex = 0; dataIndex < (int)nsData.Length; dataIndex++)
                             {
-                                Data[dataIndex] = nsData[dataIndex];
+                                bytes[dataIndex] = nsData[dataIndex];
                             }
 
                             // Raised on whatever thread posted the notification. Subscribers that
                             // touch UIKit have to move to the main thread themselves.
-                            dataEvent?.Invoke(Data);
+                            dataEvent?.Invoke(bytes);
                         }
                     }
                 }

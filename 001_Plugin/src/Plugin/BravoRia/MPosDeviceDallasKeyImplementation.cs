@@ -101,17 +101,17 @@ namespace Plugin.BravoRia
                 // Only the entry whose key equals the native NotificationKey is forwarded; other
                 // user-info entries are ignored.
                 foreach (Foundation.NSObject key in notification.UserInfo.Keys) {
-                    Foundation.NSString chk = (Foundation.NSString)(key);
-                    if (dallasKey.NotificationKey.CompareTo (chk.ToString ()) == 0) {
-                        Foundation.NSData obj = (Foundation.NSData)notification.UserInfo.ValueForKey (chk);
-                        if (obj != null) {
+                    Foundation.NSString nsKey = (Foundation.NSString)(key);
+                    if (dallasKey.NotificationKey.CompareTo (nsKey.ToString ()) == 0) {
+                        Foundation.NSData nsData = (Foundation.NSData)notification.UserInfo.ValueForKey (nsKey);
+                        if (nsData != null) {
                             // The bytes are copied into a managed array, so listeners keep a copy
                             // that does not depend on the NSData.
-                            byte [] bObj = new byte [obj.Length];
-                            for (int i = 0; i < (int)obj.Length; i++) {
-                                bObj [i] = obj [i];
+                            byte [] bytes = new byte [nsData.Length];
+                            for (int i = 0; i < (int)nsData.Length; i++) {
+                                bytes [i] = nsData [i];
                             }
-                            dataEvent?.Invoke (bObj);
+                            dataEvent?.Invoke (bytes);
                         }
                     }
                 }

@@ -68,11 +68,11 @@ namespace Plugin.BravoRia
         {
             // The notification object is expected to carry the posting device's id as an NSNumber.
             // Any other type makes this cast throw.
-            NSNumber num = (NSNumber)notification.Object;
+            NSNumber id = (NSNumber)notification.Object;
             // In inner command mode, notifications from other devices are dropped. In external
             // mode they pass this check, but the DataEvent branch below still requires a matching
             // id.
-            if (num.Int32Value != nfc.DeviceId && CommandMode == MPosCommandMode.InnerCommand)
+            if (id.Int32Value != nfc.DeviceId && CommandMode == MPosCommandMode.InnerCommand)
             {
                 return;
             }
@@ -81,9 +81,9 @@ namespace Plugin.BravoRia
             // only path that does anything.
             if (notification.Name.CompareTo("DataEvent") == 0)
             {
-                if (num.Int32Value == nfc.DeviceId)
+                if (id.Int32Value == nfc.DeviceId)
                 {
-                    MPosDebug.WriteLine("DeviceNotificationHandler : [" + notification.Name + "] noti id = " + num.ToString() + ", device id = " + nfc.DeviceId.ToString());
+                    MPosDebug.WriteLine("DeviceNotificationHandler : [" + notification.Name + "] noti id = " + id.ToString() + ", device id = " + nfc.DeviceId.ToString());
 
                     // Only the entry under the controller's own NotificationKey is read. Other
                     // userInfo entries are ignored.
@@ -95,14 +95,13 @@ namespace Plugin.BravoRia
                             NSData nsData = (NSData)notification.UserInfo.ValueForKey(nsKey);
                             if (nsData != null)
                             {
-                                Foundation.NSData data = nsData;
                                 // Copies the NSData byte by byte into a managed array, so a 3-byte
                                 // payload yields a 3-element array. Handlers receive a copy that
                                 // they may keep.
-                                byte[] bytes = new byte[data.Length];
-                                for (int i = 0; i < (int)data.Length; i++)
+                                byte[] bytes = new byte[nsData.Length];
+                                for (int i = 0; i < (int)nsData.Length; i++)
                                 {
-                                    bytes[i] = data[i];
+                                    bytes[i] = nsData[i];
                                 }
                                 dataEvent?.Invoke(bytes);
                             }

@@ -68,20 +68,20 @@ namespace Plugin.BravoRia
         {
             // The notification object is expected to carry the posting device's id as an NSNumber.
             // Any other type makes this cast throw.
-            NSNumber num = (NSNumber)notification.Object;
+            NSNumber id = (NSNumber)notification.Object;
             // In inner command mode, notifications from other devices are dropped. In external
             // mode they pass this check, but the DataEvent branch below still requires a matching
             // id.
-            if (num.Int32Value != rfid.DeviceId && CommandMode == MPosCommandMode.InnerCommand)
+            if (id.Int32Value != rfid.DeviceId && CommandMode == MPosCommandMode.InnerCommand)
             {
                 return;
             }
 
             if (notification.Name.CompareTo("DataEvent") == 0)
             {
-                if (num.Int32Value == rfid.DeviceId)
+                if (id.Int32Value == rfid.DeviceId)
                 {
-                    MPosDebug.WriteLine("DeviceNotificationHandler : [" + notification.Name + "] noti id = " + num.ToString() + ", device id = " + rfid.DeviceId.ToString());
+                    MPosDebug.WriteLine("DeviceNotificationHandler : [" + notification.Name + "] noti id = " + id.ToString() + ", device id = " + rfid.DeviceId.ToString());
 
                     foreach (NSObject key in notification.UserInfo.Keys)
                     {
@@ -93,14 +93,13 @@ namespace Plugin.BravoRia
                             NSData nsData = (NSData)notification.UserInfo.ValueForKey(nsKey);
                             if (nsData != null)
                             {
-                                Foundation.NSData data = nsData;
                                 // Copies the NSData byte by byte into a managed array, so a 3-byte
                                 // payload yields a 3-element array. Handlers receive a copy that
                                 // they may keep.
-                                byte[] bytes = new byte[data.Length];
-                                for (int i = 0; i < (int)data.Length; i++)
+                                byte[] bytes = new byte[nsData.Length];
+                                for (int i = 0; i < (int)nsData.Length; i++)
                                 {
-                                    bytes[i] = data[i];
+                                    bytes[i] = nsData[i];
                                 }
                                 dataEvent?.Invoke(bytes);
                             }

@@ -108,15 +108,15 @@ namespace Plugin.BravoRia
 						// Only the user-info entry under this device's notification key is
 						// forwarded; other keys in the same notification are ignored.
 						if(scale.NotificationKey.CompareTo(key.ToString()) == 0) {
-							NSData datas = (NSData)notification.UserInfo.ValueForKey(key);
-							if (datas != null) {
+							NSData data = (NSData)notification.UserInfo.ValueForKey(key);
+							if (data != null) {
 								// The bytes are copied one at a time into a managed array, so
 								// handlers get their own buffer. An empty payload is delivered as
 								// a zero-length array.
-								byte[] bytes = new byte[datas.Length];
+								byte[] bytes = new byte[data.Length];
 
-								for (int i = 0; i < (int)datas.Length; i++) {
-									bytes [i] = datas [i];
+								for (int i = 0; i < (int)data.Length; i++) {
+									bytes [i] = data [i];
 								}
 
 								// Runs on whatever thread posted the notification; a handler that
@@ -268,9 +268,9 @@ namespace Plugin.BravoRia
 
 			// Any value other than autodetect, including values the enum does not define, is
 			// mapped to EPOS.
-			iOS.MposCommandMode __mode = mode == (int)MPosCommandMode.EPOS_CMD_MODE_AUTODETECT ? iOS.MposCommandMode.Autodetect : iOS.MposCommandMode.EPOS;
+			iOS.MposCommandMode commandMode = mode == (int)MPosCommandMode.EPOS_CMD_MODE_AUTODETECT ? iOS.MposCommandMode.Autodetect : iOS.MposCommandMode.EPOS;
 
-			return (int)scale.SelectCommandMode(__mode);
+			return (int)scale.SelectCommandMode(commandMode);
 		}
 
 		/// <summary>

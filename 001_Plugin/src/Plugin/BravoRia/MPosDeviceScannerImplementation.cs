@@ -116,14 +116,14 @@ namespace Plugin.BravoRia
 						// Only the user-info entry under the scanner's notification key is passed
 						// on; other keys are skipped.
 						if(scanner.NotificationKey.CompareTo(key.ToString()) == 0) {
-                            NSData datas = (NSData)notification.UserInfo.ValueForKey(key);
-							if (datas != null) {
+                            NSData data = (NSData)notification.UserInfo.ValueForKey(key);
+							if (data != null) {
 								// The bytes are copied into a new managed array per notification;
 								// an empty payload is delivered as a zero-length array.
-								byte[] bytes = new byte[datas.Length];
+								byte[] bytes = new byte[data.Length];
 
-								for (int i = 0; i < (int)datas.Length; i++) {
-									bytes [i] = datas [i];
+								for (int i = 0; i < (int)data.Length; i++) {
+									bytes [i] = data [i];
 								}
 
 								// Runs on the thread that posted the notification, not necessarily
@@ -290,9 +290,9 @@ namespace Plugin.BravoRia
 			CommandMode = (MPosCommandMode)mode;
 
 			// Every value other than autodetect is treated as EPOS.
-			iOS.MposCommandMode __mode = mode == (int)MPosCommandMode.EPOS_CMD_MODE_AUTODETECT ? iOS.MposCommandMode.Autodetect : iOS.MposCommandMode.EPOS;
+			iOS.MposCommandMode commandMode = mode == (int)MPosCommandMode.EPOS_CMD_MODE_AUTODETECT ? iOS.MposCommandMode.Autodetect : iOS.MposCommandMode.EPOS;
 
-			return (int)scanner.SelectCommandMode(__mode);
+			return (int)scanner.SelectCommandMode(commandMode);
 		}
 
 		/// <summary>

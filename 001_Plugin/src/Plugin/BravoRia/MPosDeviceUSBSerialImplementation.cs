@@ -97,12 +97,12 @@ namespace Plugin.BravoRia
                 MPosDebug.WriteLine("DeviceNotificationHandler : [" + notification.Name + "] noti id = " + id + ", device id = " + usbSerial.DeviceId);
                 foreach (var key in notification.UserInfo.Keys)
                 {
-                    NSString k = (NSString)key;
+                    NSString nsKey = (NSString)key;
                     // Only the user-info entry whose key equals the controller's notification key
                     // carries payload; other keys are skipped.
-                    if (usbSerial.NotificationKey.CompareTo(((NSString)key).ToString()) == 0)
+                    if (usbSerial.NotificationKey.CompareTo(nsKey.ToString()) == 0)
                     {
-                        NSData data = (NSData)notification.UserInfo.ValueForKey(k);
+                        NSData data = (NSData)notification.UserInfo.ValueForKey(nsKey);
 
                         if (data != null)
                         {

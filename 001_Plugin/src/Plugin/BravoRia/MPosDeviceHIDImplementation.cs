@@ -208,8 +208,7 @@ namespace Plugin.BravoRia {
 
 			MPosDebug.WriteLine ("PrinterImplementation directIO : data = " + data + ", data.Length = " + data.Length);
 
-			NSData nsdata = NSData.FromArray (data);
-			int result = (int)hid.DirectIO (nsdata);
+			int result = (int)hid.DirectIO (NSData.FromArray (data));
 
 			MPosDebug.WriteLine ("PrinterImplementation directIO : result = " + result);
 			return Task.Run (() => {

@@ -210,8 +210,7 @@ namespace Plugin.BravoRia {
 
 			MPosDebug.WriteLine ("PrinterImplementation directIO : data = " + data + ", data.Length = " + data.Length);
 
-			NSData nsdata = NSData.FromArray (data);
-			int result = (int)msr.DirectIO (nsdata);
+			int result = (int)msr.DirectIO (NSData.FromArray (data));
 
 			MPosDebug.WriteLine ("PrinterImplementation directIO : result = " + result);
 			return Task.Run (() => {

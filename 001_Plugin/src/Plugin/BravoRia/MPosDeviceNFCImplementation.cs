@@ -128,7 +128,7 @@ namespace Plugin.BravoRia
                 {
                     NSNotificationCenter.DefaultCenter.RemoveObserver(DataEventObserver);
                 }
-                DataEventObserver = NSNotificationCenter.DefaultCenter.AddObserver(new NSString("DataEvent"), new Action<NSNotification>(DeviceNotificationHandler));
+                DataEventObserver = NSNotificationCenter.DefaultCenter.AddObserver(new NSString("DataEvent"), DeviceNotificationHandler);
             }
             MPosDebug.WriteLine("PrinterImplementation openService : result = " + result.ToString());
 
@@ -154,7 +154,7 @@ namespace Plugin.BravoRia
                 {
                     NSNotificationCenter.DefaultCenter.RemoveObserver(DataEventObserver);
                 }
-                DataEventObserver = NSNotificationCenter.DefaultCenter.AddObserver(new NSString("DataEvent"), new Action<NSNotification>(DeviceNotificationHandler));
+                DataEventObserver = NSNotificationCenter.DefaultCenter.AddObserver(new NSString("DataEvent"), DeviceNotificationHandler);
             }
             MPosDebug.WriteLine("PrinterImplementation openService : result = " + result.ToString());
 

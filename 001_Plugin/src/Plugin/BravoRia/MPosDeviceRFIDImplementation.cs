@@ -36,8 +36,8 @@ namespace Plugin.BravoRia
             }
         }
         /// <summary>
-        /// Defaults to the first enum value until closeService sets InnerCommand. selectCommandMode
-        /// does not update this property.
+        /// Set by selectCommandMode; closeService sets it back to InnerCommand, the first enum
+        /// value, which is also its default.
         /// </summary>
         public MPosCommandMode CommandMode { get; private set; }
 

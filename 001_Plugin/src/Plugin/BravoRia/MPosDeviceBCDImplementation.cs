@@ -284,7 +284,7 @@ namespace Plugin.BravoRia
         #endregion
                                         
         #region BCD Printer
-        Task<int> Abstractions.MPosControllerBCD.displayString(string data, int codePage, int internationalChracterSet, int line)
+        Task<int> Abstractions.MPosControllerBCD.displayString(string data, int codePage, int internationalCharacterSet, int line)
         {
             // Both null and "" are rejected with E_ILLEGAL. Whitespace-only text is sent on to the
             // device.
@@ -297,7 +297,7 @@ namespace Plugin.BravoRia
 
             // The code page, character set and line number are passed through unchecked. Their
             // valid ranges are decided by the controller.
-            int result = (int)bcd.DisplayString(data, codePage, internationalChracterSet, line);
+            int result = (int)bcd.DisplayString(data, codePage, internationalCharacterSet, line);
 
             MPosDebug.WriteLine("PrinterImplementation displayString : result = " + result);
             return Task.Run(() => result);

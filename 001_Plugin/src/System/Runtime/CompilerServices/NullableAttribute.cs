@@ -1,5 +1,4 @@
 #pragma warning disable
-#pragma warning disable
 namespace System.Runtime.CompilerServices
 {
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Property | AttributeTargets.Field | AttributeTargets.Event |
@@ -8,16 +7,16 @@ namespace System.Runtime.CompilerServices
     internal sealed partial class NullableAttribute : Attribute
     {
         /// <summary>Initializes the attribute with a single byte.</summary>
-        /// <param name="x">
+        /// <param name="flag">
         /// A byte that represents information about the annotations on the applied element.
         /// </param>
-        public NullableAttribute(byte x) => NullableFlags = new byte[] { x };
+        public NullableAttribute(byte flag) => NullableFlags = new byte[] { flag };
 
         /// <summary>Initializes the attribute with an array of bytes.</summary>
-        /// <param name="x">
+        /// <param name="flags">
         /// An array of bytes that represent information about the annotations on the applied element.
         /// </param>
-        public NullableAttribute(byte[] x) => NullableFlags = x;
+        public NullableAttribute(byte[] flags) => NullableFlags = flags;
     }
 
     [AttributeUsage(AttributeTargets.Class | AttributeTargets.Struct | AttributeTargets.Method |
@@ -26,10 +25,10 @@ namespace System.Runtime.CompilerServices
     internal sealed partial class NullableContextAttribute : Attribute
     {
         /// <summary>Initializes the attribute with a specified value.</summary>
-        /// <param name="x">
+        /// <param name="flag">
         /// A byte that represents information about whether reference types are annotated and whether annotations
         /// are only defined in the global context.
         /// </param>
-        public NullableContextAttribute(byte x) => Flag = x;
+        public NullableContextAttribute(byte flag) => Flag = flag;
     }
 }

@@ -102,7 +102,7 @@ namespace Plugin.BravoRia
                             // Copies the NSData byte by byte into a managed array, so subscribers
                             // get a plain byte[]. An empty payload gives a zero-length array, and
                             // the event is still raised.
-                            Byte[] bytes = new Byte[(int)nsData.Length];
+                            Byte[] bytes = new Byte[nsData.Length];
                             for (int dataIndex = 0; dataIndex < (int)nsData.Length; dataIndex++)
                             {
                                 bytes[dataIndex] = nsData[dataIndex];

@@ -108,7 +108,7 @@ namespace Plugin.BravoRia
                         {
                             // Copies the native buffer into a managed array so listeners keep the
                             // bytes after the notification is gone.
-                            var dataBytes = new Byte[(ulong)data.Length];
+                            var dataBytes = new Byte[data.Length];
                             for (int i = 0; i < (int)data.Length; i++)
                             {
                                 dataBytes[i] = data[i];

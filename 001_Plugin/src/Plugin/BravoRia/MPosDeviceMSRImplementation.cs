@@ -73,14 +73,14 @@ namespace Plugin.BravoRia {
 					
 					// key = CYROVIAIntfAPIKeyStatusData
 					// value = NSData,  key, value pair 
-					foreach (NSObject ob in notification.UserInfo.Keys) {
-						NSString key = (NSString)ob;
+					foreach (NSObject key in notification.UserInfo.Keys) {
+						NSString nsKey = (NSString)key;
 
 						// case CYROVIAIntfAPIKeyStatusData 
 						// Status Data
-						if (msr.NotificationKey.CompareTo (key.ToString ()) == 0) {
+						if (msr.NotificationKey.CompareTo (nsKey.ToString ()) == 0) {
 							// return value is a NSData
-							NSData data = (NSData)notification.UserInfo.ValueForKey (key);
+							NSData data = (NSData)notification.UserInfo.ValueForKey (nsKey);
 							// Card data is copied byte by byte into a managed array so subscribers
 							// get plain bytes rather than an NSData.
 							if (data != null) {
